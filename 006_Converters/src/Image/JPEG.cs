@@ -1,0 +1,271 @@
+using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
+using Galtarix.OmniPageCSDK.IproPlus.JobDesign;
+using Galtarix.OmniPageCSDK.IproPlus.JobDesign.BuiltIn;
+using Galtarix.OmniPageCSDK.IproPlus.JobDesign.BuiltIn.CSDK;
+using Galtarix.OmniPageCSDK.IproPlus.JobDesign.BuiltIn.CSDK.Properties;
+
+namespace Converters.Image
+{
+    /// <summary>
+    /// JPEG exporter
+    /// </summary>
+    [TypeDescriptionProvider(typeof(CustomizedClassTypeDescriptonProvider<JPEG>))]
+    [DisplayName("")]
+    public class JPEG : XMLProperty
+    {
+        #region enum definition
+        /// <summary>
+        /// File option
+        /// </summary>
+        [TypeConverter(typeof(CustomizedEnumConverter<FileOptionEnum>))]
+        public enum FileOptionEnum
+        {
+            /// <summary>
+            /// Create one file for all pages
+            /// </summary>
+            [Description("Create one file for all pages")]
+            OneFileForAll = 0,
+
+            /// <summary>
+            /// Create one file per page
+            /// </summary>
+            [Description("Create one file per page")]
+            OneFilePerPage = 1,
+
+            /// <summary>
+            /// Create a new file at each blank page
+            /// </summary>
+            [Description("Create a new file at each blank page")]
+            OneFilePerBlank = 2,
+
+            /// <summary>
+            /// Create a new file for each image file
+            /// </summary>
+            [Description("Create a new file for each image file")]
+            OneFilePerImg = 3,
+        }
+
+        /// <summary>
+        /// Image mode
+        /// </summary>
+        [TypeConverter(typeof(CustomizedEnumConverter<ImageModeEnum>))]
+        public enum ImageModeEnum
+        {
+            /// <summary>
+            /// Reserve the original image
+            /// </summary>
+            [Description("As is")]
+            Original = 0,
+
+            /// <summary>
+            /// With bitmap images
+            /// </summary>
+            [Description("Black-and-white")]
+            BlackAndWhite = 1,
+
+            /// <summary>
+            /// With greyscale images
+            /// </summary>
+            [Description("Grayscale")]
+            Grayscale = 2,
+
+            /// <summary>
+            /// With color images
+            /// </summary>
+            [Description("Paletted color")]
+            Paletted = 3,
+
+            /// <summary>
+            /// With 24bit color (True Color)
+            /// </summary>
+            [Description("24-bit color (True Color)")]
+            BPP24 = 4,
+        }
+
+        /// <summary>
+        /// Image mode conversion
+        /// </summary>
+        [TypeConverter(typeof(CustomizedEnumConverter<ImgModeConvEnum>))]
+        public enum ImgModeConvEnum
+        {
+            /// <summary>
+            /// Always convert
+            /// </summary>
+            [Description("Always convert")]
+            Always = 0,
+
+            /// <summary>
+            /// Ask for conversion
+            /// </summary>
+            [Description("Ask for conversion")]
+            Ask = 1,
+
+            /// <summary>
+            /// Never convert
+            /// </summary>
+            [Description("Never convert")]
+            Never = 2,
+        }
+
+        /// <summary>
+        /// Maximum Resolution
+        /// </summary>
+        [TypeConverter(typeof(CustomizedEnumConverter<ResolutionEnum>))]
+        public enum ResolutionEnum
+        {
+            /// <summary>
+            /// Reserve the original Resolution
+            /// </summary>
+            [Description("As is")]
+            Original = 0,
+
+            /// <summary>
+            /// Down-sampling to a maximum of 300dpi
+            /// </summary>
+            [Description("300dpi")]
+            DPI300 = 1,
+
+            /// <summary>
+            /// Down-sampling to a maximum of 200dpi
+            /// </summary>
+            [Description("200dpi")]
+            DPI200 = 2,
+
+            /// <summary>
+            /// Down-sampling to a maximum of 150dpi
+            /// </summary>
+            [Description("150dpi")]
+            DPI150 = 3,
+
+            /// <summary>
+            /// Down-sampling to a maximum of 100dpi
+            /// </summary>
+            [Description("100dpi")]
+            DPI100 = 4,
+
+            /// <summary>
+            /// Down-sampling to a maximum of 72dpi
+            /// </summary>
+            [Description("72dpi")]
+            DPI72 = 5,
+        }
+        #endregion
+
+        /// <summary>
+        /// Local variables
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        private FileOptionEnum _FileOption;
+        /// <summary>
+        /// Each field below starts from the value set in the constructor, and that value must match
+        /// the property's DefaultValue attribute so a settings grid treats a fresh object as
+        /// unchanged.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        private ImageModeEnum _ImageMode;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        private ImgModeConvEnum _ImgModeConv;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        private int _JpegCompression;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        private ResolutionEnum _Resolution;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        private string _fullname;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public JPEG()
+        {
+            // Starts as an empty string rather than null, so reading the field on a new object
+            // never gives null.
+            _fullname = "";
+            // One file per page is the starting split, matching the DefaultValue on FileOption;
+            // changing one without the other makes the grid show a new object as modified and
+            // resets to the wrong value.
+            _FileOption = FileOptionEnum.OneFilePerPage;
+            _ImageMode = ImageModeEnum.Original;
+            // Ask is the starting conversion choice and must stay equal to the DefaultValue on
+            // ImgModeConv for the same reason.
+            _ImgModeConv = ImgModeConvEnum.Ask;
+            // 80 must stay equal to the DefaultValue(80) on JpegCompression; the attribute takes
+            // an int literal, so the two are kept in step by hand.
+            _JpegCompression = 80;
+            // Original means no down-sampling, matching the DefaultValue on Resolution.
+            _Resolution = ResolutionEnum.Original;
+        }
+
+        /// <summary>
+        /// Output file options
+        /// </summary>
+        [DisplayName("File options")]
+        [DefaultValue(FileOptionEnum.OneFilePerPage)]
+        public FileOptionEnum FileOption
+        {
+            // The setter stores any value, including a cast integer outside the named members;
+            // nothing here checks it.
+            get { return _FileOption; }
+            set { _FileOption = value; }
+        }
+
+        /// <summary>
+        /// Acquired image mode
+        /// </summary>
+        [DisplayName("Image mode")]
+        [DefaultValue(ImageModeEnum.Original)]
+        public ImageModeEnum ImageMode
+        {
+            get { return _ImageMode; }
+            set { _ImageMode = value; }
+        }
+
+        /// <summary>
+        /// Image mode conversion
+        /// </summary>
+        [DisplayName("Image mode conversion")]
+        [DefaultValue(ImgModeConvEnum.Ask)]
+        public ImgModeConvEnum ImgModeConv
+        {
+            // Plain pass-through; the grid shows the Description text of the chosen member through
+            // the enum's converter.
+            get { return _ImgModeConv; }
+            set { _ImgModeConv = value; }
+        }
+
+        /// <summary>
+        /// Compression ratio
+        /// </summary>
+        [DisplayName("Compression ratio")]
+        [DefaultValue(80)]
+        public int JpegCompression
+        {
+            // The value is stored as given, with no clamping, so zero, negative or very large
+            // numbers are kept as they are; any range rule has to be applied by whoever reads it.
+            get { return _JpegCompression; }
+            set { _JpegCompression = value; }
+        }
+
+        /// <summary>
+        /// Maximum Resolution
+        /// </summary>
+        [DisplayName("Maximum Resolution")]
+        [DefaultValue(ResolutionEnum.Original)]
+        public ResolutionEnum Resolution
+        {
+            // Plain pass-through; Original leaves the resolution unchanged, the other members set
+            // a maximum from 300 down to 72 dpi.
+            get { return _Resolution; }
+            set { _Resolution = value; }
+        }
+
+    }
+
+}
