@@ -1,0 +1,53 @@
+// Small working replacement for the job-design framework: the engine enums that CSDKParameters
+// names. Each holds only the value its default in CSDKParameters casts to.
+
+namespace Galtarix.OmniPageCSDK.IproPlus
+{
+    public enum LANGUAGES
+    {
+    }
+
+    public enum BAR_TYPE
+    {
+    }
+
+    public enum NEWPAGEPOS
+    {
+        NEWPAGEPOS_0 = 0
+    }
+
+    public enum IMG_ROTATE
+    {
+        IMG_ROTATE_0 = 0
+    }
+
+    public enum PAGELAYOUT
+    {
+        PAGELAYOUT_0 = 0
+    }
+
+    public enum IMAGEINDEX
+    {
+        IMAGEINDEX_1 = 1
+    }
+
+    public enum CONV_FILEOPTIONS
+    {
+        CONV_FILEOPTIONS_0 = 0
+    }
+
+    public enum CONV_FORMATLEVEL
+    {
+        CONV_FORMATLEVEL_2 = 2
+    }
+
+    public enum CONV_PAGERANGE
+    {
+        CONV_PAGERANGE_0 = 0
+    }
+
+    public enum CONV_TIMESTAMP
+    {
+        CONV_TIMESTAMP_0 = 0
+    }
+}
