@@ -532,7 +532,7 @@ namespace CSClassSamples
 		private void ViewSource_Click(object sender, System.EventArgs e)
 		{
 			// Filename for test
-			int num = scrlSamples.Value + 1;
+			int num = (int)testNumbers[scrlSamples.Value];
 			string filename = "Sample" + num.ToString() + ".cs";
 			string path = filename;
 			try
