@@ -51,5 +51,18 @@ namespace Program.Tests
             Assert.All(expected, e => Assert.Contains(e, lines));
             if (output != null) Assert.True(new FileInfo(Path.Combine(dir, output)).Length > 0, output);
         }
+
+        /// <summary>As Ctrl+Run! does: every sample the viewer lists, one after another in one process.</summary>
+        [Fact]
+        public void EveryBuiltSampleRunsInTurnWithoutError()
+        {
+            var numbers = typeof(MainForm).Assembly.GetTypes()
+                .Select(t => int.TryParse(t.FullName.Replace("CSClassSamples.Sample", ""), out int n) ? n : 0)
+                .Where(n => n > 0).OrderBy(n => n).ToList();
+
+            Assert.Contains(43, numbers);
+            foreach (int n in numbers)
+                Assert.All(Run(n).Split('\n').Where(l => l.Length > 0), l => Assert.Contains(prefixes, p => l.StartsWith(p)));
+        }
     }
 }
