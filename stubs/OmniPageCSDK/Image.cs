@@ -36,6 +36,8 @@ namespace Galtarix.OmniPageCSDK.Objects
         /// <summary>Whether the image has a colour palette (not a gray ramp).</summary>
         public bool Paletted => Raster.Paletted;
 
+        /// <summary>Writes the image; <paramref name="append"/> adds it as the file's last page (TIFF).
+        /// No sample of these passes the last flag set.</summary>
         public void Save(string path, IMF_FORMAT format, bool append, bool flag) => ImageIO.Save(Raster, path, format, append);
 
         public void SaveImageArea(string path, RECT area, IMF_FORMAT format, bool append) =>

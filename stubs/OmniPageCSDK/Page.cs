@@ -13,7 +13,8 @@ namespace Galtarix.OmniPageCSDK.Objects
         public Page(string file, int page, SettingCollection settings) : this(file, page, settings, false) { }
 
         /// <summary>Loads one page of an image file. Kernel.Img.Binarization says whether the current
-        /// image becomes black and white (CNV_AUTO, CNV_SET) or keeps its colours (CNV_NO).</summary>
+        /// image becomes black and white (CNV_AUTO, CNV_SET) or keeps its colours (CNV_NO). The flag
+        /// comes into use with the PDF samples (Sample67).</summary>
         public Page(string file, int page, SettingCollection settings, bool keepOriginalStream)
             : this(ImageIO.Load(file, page), settings ?? new SettingCollection())
         {

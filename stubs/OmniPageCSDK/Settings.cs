@@ -78,7 +78,7 @@ namespace Galtarix.OmniPageCSDK.Objects
             Img.RGBOrder = (global::Kernel.ImgSetting.RGBOrderEnum)rgbOrder;
         }
 
-        /// <summary>The object and property a dotted name leads to, or null when no tree holds it:
+        /// <summary>Whether a tree holds the dotted name, and the object and property it leads to:
         /// Kernel.* from KernelSetting, Formatter.df.* from dfSetting, Converters.Ns.Name.* from the
         /// OutputConverters property of that DeveloperDisplayName. A group's own value is its Value.</summary>
         internal bool Find(string name, out object owner, out PropertyInfo property)
