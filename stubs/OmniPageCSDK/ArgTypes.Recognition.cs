@@ -56,6 +56,9 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
         REC_EXPRESS_MULTILINGUAL = 11, RM_LATIN = 13
     }
 
+    /// <summary>Page-layout methods (Kernel.Decomp.Method); IPD_BLK is the legacy one.</summary>
+    public enum IMG_DECOMP { IPD_AUTO = 0, IPD_BLK = 1, IPD_STANDARD = 2, IPD_FAST = 3 }
+
     /// <summary>Accuracy against speed (Kernel.OcrMgr.TradeOff).</summary>
     public enum RMTRADEOFF { TO_ACCURATE = 0, TO_BALANCED = 1, TO_FAST = 2 }
 

@@ -61,7 +61,7 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     public enum IMG_RGBORDER { RGB = 0, BGR = 1 }
 
     /// <summary>Languages, with the ISO 639-1 code each stands for (Languages.Iso).</summary>
-    public enum LANGUAGES { LANG_NO = -1, LANG_ENG = 0, LANG_GER = 1 }
+    public enum LANGUAGES { LANG_NO = -1, LANG_ENG = 0, LANG_GER = 1, LANG_ENGLISH = LANG_ENG, LANG_GERMAN = LANG_GER }
 
     public static class RecAPIConstants
     {
@@ -78,5 +78,6 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
         public const string EngineInit = " Engine.Init", EngineForceQuit = " Engine.ForceQuit",
             ImageFileImageFile = " ImageFile.ImageFile", ImageFilePageCount = " ImageFile.PageCount",
             ImageFileCopyPage = " ImageFile.CopyPage";
+        public const string SettingCollectionDTXTOutputformat = " SettingCollection.DTXTOutputformat";
     }
 }

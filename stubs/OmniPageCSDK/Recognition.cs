@@ -15,6 +15,12 @@ namespace Galtarix.OmniPageCSDK.Objects
 
     public partial class Page
     {
+        /// <summary>Loads page <paramref name="page"/> of an open image file.</summary>
+        public Page(ImageFile file, int page, SettingCollection settings, bool keepOriginalStream)
+            : this(file.FilePath, page, settings, keepOriginalStream) { }
+
+        public Page(ImageFile file, int page, SettingCollection settings) : this(file.FilePath, page, settings, false) { }
+
         /// <summary>The page's recognized letters, in reading order.</summary>
         internal List<LETTER> Letters = new List<LETTER>();
 
@@ -87,6 +93,11 @@ namespace Galtarix.OmniPageCSDK.Objects
             WriteSpecialDTXT(path, format, append, ref handled);
             if (!handled) DirectText.Write(path, Letters, Settings, append);
         }
+    }
+
+    public partial class ImageFile
+    {
+        internal string FilePath => path;
     }
 
     public partial class Image

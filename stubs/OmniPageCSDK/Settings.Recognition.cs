@@ -27,6 +27,43 @@ namespace Galtarix.OmniPageCSDK.Objects
         internal STATISTIC Statistic;
         internal LANGUAGES[] CurrentLanguages = { LANGUAGES.LANG_ENG };
 
+        /// <summary>New settings that start as a copy of <paramref name="from"/>.</summary>
+        public SettingCollection(SettingCollection from) : this()
+        {
+            Copy(from.KernelTree, KernelTree);
+            Copy(from.FormatterDf, FormatterDf);
+            Copy(from.ConverterTree, ConverterTree);
+            foreach (var kv in from.OwnValues) OwnValues[kv.Key] = kv.Value;
+            CurrentLanguages = (LANGUAGES[])from.CurrentLanguages.Clone();
+        }
+
+        static void Copy(object from, object to)
+        {
+            foreach (var p in from.GetType().GetProperties())
+            {
+                if (!p.CanRead || !p.CanWrite || p.GetIndexParameters().Length > 0) continue;
+                object v = p.GetValue(from);
+                if (v != null && IsGroup(p.PropertyType) && p.PropertyType.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    object group = Activator.CreateInstance(v.GetType());
+                    Copy(v, group);
+                    v = group;
+                }
+                p.SetValue(to, v);
+            }
+        }
+
+        /// <summary>Gray to black and white: Kernel.Img.Binarization.Brightness and Threshold.</summary>
+        public int ImageBrightness { get => KernelTree.Img.Binarization.Brightness; set => KernelTree.Img.Binarization.Brightness = value; }
+        public int ImageThreshold { get => KernelTree.Img.Binarization.Threshold; set => KernelTree.Img.Binarization.Threshold = value; }
+
+        /// <summary>Kernel.Decomp.Method; the stand-in's LocateZones has one method for all.</summary>
+        public IMG_DECOMP DecompositionMethod
+        {
+            get => (IMG_DECOMP)KernelTree.Decomp.Method;
+            set => KernelTree.Decomp.Method = (global::Kernel.DecompSetting.MethodEnum)value;
+        }
+
         /// <summary>Counts and times of the last recognition with these settings.</summary>
         public STATISTIC Statistics => Statistic;
 

@@ -70,6 +70,8 @@ namespace Galtarix.OmniPageCSDK.Objects
                 UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true,
                 CreateNoWindow = true, StandardOutputEncoding = Encoding.UTF8
             };
+            // One thread: several readings at once (tests, samples side by side) otherwise spin against each other.
+            psi.EnvironmentVariables["OMP_THREAD_LIMIT"] = "1";
             using (var p = Process.Start(psi))
             {
                 var err = p.StandardError.ReadToEndAsync();
