@@ -61,9 +61,9 @@ namespace Galtarix.OmniPageCSDK.Objects
                     }
                     Letters.AddRange(letters);
                 }
-            stat.iChrNumber = Letters.Count;
+            stat.iChrNumber = Letters.Count(l => l.code != ' ');
             stat.iWordNumber = Letters.Count(l => (l.makeup & LETTERM.MK_ENDOFWORD) != 0);
-            stat.iChrRejected = Letters.Count(l => l.confidence < SettingCollection.RejectBelow);
+            stat.iChrRejected = Letters.Count(l => l.code != ' ' && l.confidence < SettingCollection.RejectBelow);
             stat.iRecognitionTime = (int)total.ElapsedMilliseconds;
             s.Statistic = stat;
         }
@@ -106,7 +106,7 @@ namespace Galtarix.OmniPageCSDK.Objects
         public LETTER[] GetLetters() => page.Letters.ToArray();
     }
 
-    /// <summary>Plain direct text: words split by a space, lines by CR LF, zones by an empty line,
+    /// <summary>Plain direct text: the letters (spaces included), lines ended by CR LF, zones by an empty line,
     /// pages (when appending) by Kernel.DTxt.PageBreak; written in the current code page, characters it
     /// lacks as Kernel.Chr.Missing. Unicode files start with Kernel.DTxt.UnicodeFileHeader and follow
     /// Kernel.DTxt.IntelByteOrder.</summary>
@@ -119,7 +119,6 @@ namespace Galtarix.OmniPageCSDK.Objects
             {
                 sb.Append(l.code);
                 if ((l.makeup & LETTERM.MK_ENDOFLINE) != 0) sb.Append("\r\n");
-                else if ((l.makeup & LETTERM.MK_ENDOFWORD) != 0) sb.Append(' ');
                 if ((l.makeup & LETTERM.MK_ENDOFZONE) != 0) sb.Append("\r\n");
             }
             return sb.ToString();

@@ -16,7 +16,7 @@ namespace Galtarix.OmniPageCSDK.Objects
     {
         /// <summary>Reads <paramref name="area"/> of <paramref name="image"/>. languages: tesseract codes
         /// joined by '+'; whitelist: the characters allowed, or null for any. Each character's box is its
-        /// share of the word's box; its confidence is the word's.</summary>
+        /// share of the word's box; its confidence is the word's. Words of a line are parted by a space letter.</summary>
         internal static LETTER[] Read(Bitmap image, Rectangle area, string languages, string whitelist, int zone)
             => Read(image, area, languages, whitelist, zone, null);
 
@@ -96,6 +96,14 @@ namespace Galtarix.OmniPageCSDK.Objects
                 if (text.Length == 0) continue;
                 string line = c[2] + "." + c[3] + "." + c[4];
                 if (lastLine != null && line != lastLine && letters.Count > 0) MarkLast(letters, LETTERM.MK_ENDOFLINE);
+                else if (letters.Count > 0)
+                {
+                    // A space between two words of a line, as wide as the gap.
+                    LETTER prev = letters[letters.Count - 1];
+                    int x = prev.left + prev.width;
+                    letters.Add(new LETTER { code = ' ', left = (short)x, top = prev.top, height = prev.height, zone = zone,
+                        width = (short)Math.Max(1, int.Parse(c[6]) + offset.X - x), confidence = prev.confidence });
+                }
                 lastLine = line;
                 int left = int.Parse(c[6]) + offset.X, top = int.Parse(c[7]) + offset.Y;
                 int width = int.Parse(c[8]), height = int.Parse(c[9]);
