@@ -53,10 +53,15 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     public enum RSDLC { SCANNERDROPOUTCOLOR_NONE = 0, SCANNERDROPOUTCOLOR_RED = 1, SCANNERDROPOUTCOLOR_GREEN = 2, SCANNERDROPOUTCOLOR_BLUE = 4 }
 
     /// <summary>Scanner error codes as Samples 17 and 18 compare them: "no scanner" is 005's
-    /// RSD_NODRIVER, "busy" its RSD_NOTCAPABLE.</summary>
-    public enum OCRError
+    /// RSD_NODRIVER, "not available" its RSD_NOTCAPABLE (as Sample36 compares them by number).</summary>
+    public enum OCRError { KSERR_SCAN_NODEVICESFOUND = (int)global::RECERR.RSD_NODRIVER, KSERR_SCAN_BUSY = (int)global::RECERR.RSD_NOTCAPABLE }
+
+    /// <summary>The same two codes as Sample33 compares them.</summary>
+    public static class DEVICERR
     {
-        KSERR_SCAN_NODEVICESFOUND = unchecked((int)0x8004C518),
-        KSERR_SCAN_BUSY = unchecked((int)0x8004C547),
+        public const int DEV_NOT_FOUND = (int)global::RECERR.RSD_NODRIVER, DEV_NO_DEVICES = (int)global::RECERR.RSD_NOTCAPABLE;
     }
+
+    /// <summary>Bits per pixel that Image.Transform gives: 24-bit colour, 8-bit gray.</summary>
+    public enum IMG_BPP { BPP_8G = 8, BPP_24C = 24 }
 }

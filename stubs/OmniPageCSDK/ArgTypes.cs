@@ -35,9 +35,11 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     {
         II_ORIGINAL = 0, II_CURRENT = 1, II_BW = 2, II_OCR = 3,
         IMGI_OCRSOURCE = II_OCR, RECOGNIZED = II_OCR,
+        IMG_RESULT = II_CURRENT,
     }
 
-    public enum IMF_FORMAT { FF_UNKNOWN, IMF_TIFF, IMF_MULTITIFF, IMF_TIFF_G4, IMF_BMP, FF_PCX }
+    public enum IMF_FORMAT { FF_UNKNOWN, IMF_TIFF, IMF_MULTITIFF, IMF_TIFF_G4, IMF_BMP, FF_PCX,
+        IMF_JPEG, FF_TIFNO = IMF_TIFF, FF_TIFG4 = IMF_TIFF_G4, IMF_JFIF = IMF_JPEG }
 
     public enum FILEOPENMODE { FOM_READ, FOM_CREATE }
 
@@ -70,6 +72,8 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
         // The module-init warning under the names the samples give it.
         public const int ACCFULLMSG_ADDMODFAILED = RECERR.API_INIT_WARN, INIT_MODULE_ERROR = RECERR.API_INIT_WARN;
         public const uint REC_I_MODCANNOTINIT = RECERR.API_INIT_WARN;
+        // Scanner errors (Samples 19-21): "no scanner" and "not available", as OCRError gives them.
+        public const int Src_NO_SRC_MGR_INSTALLED = (int)global::RECERR.RSD_NODRIVER, Src_NO_DEVICE_AVAILABLE = (int)global::RECERR.RSD_NOTCAPABLE;
     }
 
     /// <summary>Text the viewer lists as a sample's related calls.</summary>

@@ -143,8 +143,14 @@ namespace Galtarix.OmniPageCSDK.Objects
             }
             // FF_PCX: written as BMP (see the top of the file).
             var fmt = format == IMF_FORMAT.IMF_BMP || format == IMF_FORMAT.FF_PCX ? ImageFormat.Bmp
+                : format == IMF_FORMAT.IMF_JPEG ? ImageFormat.Jpeg
                 : throw new CSDKException((int)global::RECERR.IMF_NOTSUP_ERR, format.ToString());
-            using (var b = ToBitmap(r)) b.Save(path, fmt);
+            using (var b = ToBitmap(r))
+            using (var c = fmt == ImageFormat.Jpeg ? new Bitmap(b) : b) // JPEG from 24-bit pixels
+            {
+                c.SetResolution(b.HorizontalResolution, b.VerticalResolution);
+                c.Save(path, fmt);
+            }
         }
 
         /// <summary>A TIFF of these pages: B/W as CCITT Group 4, gray and colour uncompressed.</summary>

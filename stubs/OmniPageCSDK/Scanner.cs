@@ -24,7 +24,7 @@ namespace Galtarix.OmniPageCSDK.Objects
         /// <summary>Finds the scanners; throws the "no scanner" code when Init was not called.</summary>
         public Scanners()
         {
-            if (found == null) throw ScanFile.Error(OCRError.KSERR_SCAN_NODEVICESFOUND);
+            if (found == null) throw ScanFile.Error(global::RECERR.RSD_NODRIVER);
         }
 
         public static void Init(IntPtr hwnd, string iniFile, SCAN_INI mode) => Init(hwnd, iniFile, mode, null);
@@ -61,9 +61,9 @@ namespace Galtarix.OmniPageCSDK.Objects
         internal Scanner(string iniFile, SCAN_INI mode)
         {
             SetDefaults();
-            ini = iniFile == null ? null : ScanFile.Find(iniFile);
+            ini = iniFile == null ? null : Path.GetFullPath(ImageIO.Find(iniFile));
             write = mode == SCAN_INI.READWRITE;
-            if (ini == null) return;
+            if (ini == null || !File.Exists(ini)) { ini = null; return; }
             var file = ScanFile.Read(ini);
             if (file.TryGetValue("Device.Glass", out var g) && g != "") glass = g;
             if (file.TryGetValue("Device.Feeder", out var f))
@@ -101,24 +101,24 @@ namespace Galtarix.OmniPageCSDK.Objects
             set
             {
                 if (value != RSDPS.SCANPROPPAPERSOURCE_FLATBED && value != RSDPS.SCANPROPPAPERSOURCE_FRONTADF)
-                    throw ScanFile.Error(0x8004C524);
+                    throw ScanFile.Error(global::RECERR.RSD_BADPAPERSOURCE);
                 source = value;
             }
         }
 
         public uint Resolution
         {
-            set { if (value < 75 || value > 600) throw ScanFile.Error(0x8004C526); dpi = (int)value; }
+            set { if (value < 75 || value > 600) throw ScanFile.Error(global::RECERR.RSD_BADRESOLUTION); dpi = (int)value; }
         }
 
         public uint BrightnessInPercent
         {
-            set { if (value > 100) throw ScanFile.Error(0x8004C534); brightness = (int)value; }
+            set { if (value > 100) throw ScanFile.Error(global::RECERR.RSD_BADBRIGHTNESS); brightness = (int)value; }
         }
 
         public uint ContrastInPercent
         {
-            set { if (value > 100) throw ScanFile.Error(0x8004C536); contrast = (int)value; }
+            set { if (value > 100) throw ScanFile.Error(global::RECERR.RSD_BADCONTRAST); contrast = (int)value; }
         }
 
         /// <summary>B/W, 8-bit gray or 24-bit colour (4-bit gray is not offered).</summary>
@@ -127,13 +127,13 @@ namespace Galtarix.OmniPageCSDK.Objects
             set
             {
                 bits = value == RSDII.BPSAMPLE_B2 ? 1 : value == RSDII.BPSAMPLE_GRAY8 ? 8 : value == RSDII.RSD_BP_24PP ? 24 : 0;
-                if (bits == 0) throw ScanFile.Error(0x8004C530);
+                if (bits == 0) throw ScanFile.Error(global::RECERR.RSD_BADIMAGEINTERP);
             }
         }
 
         public RSDLC DropoutColor
         {
-            set { if ((value & ~DropoutColors) != 0) throw ScanFile.Error(0x8004C539); dropout = value; }
+            set { if ((value & ~DropoutColors) != 0) throw ScanFile.Error(global::RECERR.RSD_BADLAMPCOLOR); dropout = value; }
         }
 
         /// <summary>The part of the page to scan, in 1/2400 inch.</summary>
@@ -141,7 +141,7 @@ namespace Galtarix.OmniPageCSDK.Objects
         {
             set
             {
-                if (value.right <= value.left || value.bottom <= value.top) throw ScanFile.Error(0x8004C528);
+                if (value.right <= value.left || value.bottom <= value.top) throw ScanFile.Error(global::RECERR.RSD_BADMARGIN);
                 area = value;
             }
         }
@@ -160,42 +160,56 @@ namespace Galtarix.OmniPageCSDK.Objects
 
         /// <summary>Scans one page: the glass page, or the next feeder page (an empty feeder gives
         /// 005's RSD_NOPAPER), converted to the current settings; written back to a READWRITE file.</summary>
-        internal Bitmap Scan(Func<string, Bitmap> load)
+        internal Raster Scan()
         {
             string name = source == RSDPS.SCANPROPPAPERSOURCE_FRONTADF ? (feeder.Count > 0 ? feeder.Dequeue() : null) : glass;
-            if (name == null && listed && source == RSDPS.SCANPROPPAPERSOURCE_FRONTADF) throw ScanFile.Error(0x8004C54A);
-            Bitmap page = null;
-            try
-            {
-                page = name == null ? null : load(name);
-                float sx = page == null ? 300 : page.HorizontalResolution, sy = page == null ? 300 : page.VerticalResolution;
-                RectangleF inch = area is RECT a ? RectangleF.FromLTRB(a.left / 2400f, a.top / 2400f, a.right / 2400f, a.bottom / 2400f)
-                    : page == null ? new RectangleF(0, 0, 8.5f, 11f) : new RectangleF(0, 0, page.Width / sx, page.Height / sy);
-                var from = new RectangleF(inch.X * sx, inch.Y * sy, inch.Width * sx, inch.Height * sy);
-                var size = new Size(Math.Max(1, (int)Math.Round(inch.Width * dpi)), Math.Max(1, (int)Math.Round(inch.Height * dpi)));
-                var result = ScanFile.Render(page, from, size, bits, brightness, contrast, threshold, dropout);
-                result.SetResolution(dpi, dpi);
-                if (write) ScanFile.Write(ini, this);
-                return result;
-            }
-            finally { page?.Dispose(); }
+            if (name == null && listed && source == RSDPS.SCANPROPPAPERSOURCE_FRONTADF) throw ScanFile.Error(global::RECERR.RSD_NOPAPER);
+            var page = name == null ? null : ImageIO.Load(Path.Combine(Path.GetDirectoryName(ini), name), 0);
+            float sx = page?.DpiX > 0 ? page.DpiX : 300, sy = page?.DpiY > 0 ? page.DpiY : 300;
+            RectangleF inch = area is RECT a ? RectangleF.FromLTRB(a.left / 2400f, a.top / 2400f, a.right / 2400f, a.bottom / 2400f)
+                : page == null ? new RectangleF(0, 0, 8.5f, 11f) : new RectangleF(0, 0, page.W / sx, page.H / sy);
+            var from = new RectangleF(inch.X * sx, inch.Y * sy, inch.Width * sx, inch.Height * sy);
+            var size = new Size(Math.Max(1, (int)Math.Round(inch.Width * dpi)), Math.Max(1, (int)Math.Round(inch.Height * dpi)));
+            var result = ScanFile.Render(page, from, size, dpi, bits, brightness, contrast, threshold, dropout);
+            if (write && ini != null) ScanFile.Write(ini, this);
+            return result;
         }
     }
 
-    /// <summary>The scanner's settings file and image conversion.</summary>
+    public partial class Page
+    {
+        /// <summary>Scans one page (Scanner.Scan); the scanner's settings convert it to black and
+        /// white as they do a loaded file.</summary>
+        public Page(Scanner scanner) : this(scanner.Scan(), scanner.settings ?? new SettingCollection())
+        {
+            var bin = Settings.KernelTree.Img.Binarization;
+            var mode = Settings.ImageConversionMode;
+            if (mode != IMG_CONVERSION.CNV_NO && Original.Bpp != 1)
+                Current = Original.ToBW(mode == IMG_CONVERSION.CNV_SET ? bin.Threshold : AutoThreshold(Original, bin.Brightness));
+        }
+    }
+
+    public partial class Image
+    {
+        /// <summary>A new page holding this image resized to <paramref name="size"/> pixels (its
+        /// resolution scaled with it) in <paramref name="bpp"/> bits per pixel (IMG_BPP).</summary>
+        public Page Transform(SIZE size, ushort bpp)
+        {
+            var r = Raster;
+            float kx = (float)size.cx / r.W, ky = (float)size.cy / r.H;
+            var t = ScanFile.Render(r, new RectangleF(0, 0, r.W, r.H), new Size(size.cx, size.cy), 0, bpp, 50, 50, 128, 0);
+            t.DpiX = r.DpiX * kx; t.DpiY = r.DpiY * ky;
+            return new Page(t, page.Settings);
+        }
+
+        /// <summary>A new page holding this image in <paramref name="bpp"/> bits per pixel, same size.</summary>
+        public Page Transform(ushort bpp) => Transform(ImageInfo.Size, bpp);
+    }
+
+    /// <summary>The scanner's settings file and its image conversion.</summary>
     internal static class ScanFile
     {
-        internal static CSDKException Error(OCRError code) => Error(unchecked((uint)(int)code));
-        internal static CSDKException Error(uint code) => new CSDKException(code);
-
-        /// <summary>Finds a file in the working directory, ignoring case.</summary>
-        internal static string Find(string name)
-        {
-            if (File.Exists(name)) return Path.GetFullPath(name);
-            string dir = Path.GetDirectoryName(Path.GetFullPath(name));
-            return Directory.Exists(dir) ? Directory.GetFiles(dir).FirstOrDefault(f =>
-                string.Equals(Path.GetFileName(f), Path.GetFileName(name), StringComparison.OrdinalIgnoreCase)) : null;
-        }
+        internal static CSDKException Error(global::RECERR code) => new CSDKException((int)code);
 
         /// <summary>Reads "Section.Key" = value from an INI file (';' starts a comment line).</summary>
         internal static Dictionary<string, string> Read(string path)
@@ -205,92 +219,70 @@ namespace Galtarix.OmniPageCSDK.Objects
             foreach (var raw in File.ReadAllLines(path))
             {
                 string line = raw.Trim();
+                int eq = line.IndexOf('=');
                 if (line.StartsWith("[") && line.EndsWith("]")) section = line.Substring(1, line.Length - 2).Trim();
-                else if (!line.StartsWith(";") && line.Contains("="))
-                    d[section + "." + line.Substring(0, line.IndexOf('=')).Trim()] = line.Substring(line.IndexOf('=') + 1).Trim();
+                else if (!line.StartsWith(";") && eq > 0) d[section + "." + line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
             }
             return d;
         }
 
-        /// <summary>Writes the scanner's current [Settings] in place of the file's old ones; other
-        /// sections and comments stay.</summary>
+        /// <summary>Writes the scanner's current [Settings] in place of the file's old ones; the other
+        /// sections and the comments stay.</summary>
         internal static void Write(string path, Scanner s)
         {
             var keep = new List<string>();
             bool inSettings = false;
             foreach (var raw in File.ReadAllLines(path))
             {
-                string line = raw.Trim();
-                if (line.StartsWith("[")) inSettings = line.Equals("[Settings]", StringComparison.OrdinalIgnoreCase);
+                if (raw.Trim().StartsWith("[")) inSettings = raw.Trim().Equals("[Settings]", StringComparison.OrdinalIgnoreCase);
                 if (!inSettings) keep.Add(raw);
             }
             while (keep.Count > 0 && keep[keep.Count - 1].Trim() == "") keep.RemoveAt(keep.Count - 1);
-            keep.Add("");
-            keep.Add("[Settings]");
-            keep.Add("Resolution=" + s.dpi);
-            keep.Add("BitsPerSample=" + s.bits);
-            keep.Add("Brightness=" + s.brightness);
-            keep.Add("Contrast=" + s.contrast);
-            keep.Add("Threshold=" + s.threshold);
-            keep.Add("DropoutColor=" + (int)s.dropout);
-            keep.Add("PaperSource=" + (s.source == RSDPS.SCANPROPPAPERSOURCE_FRONTADF ? 2 : 1));
+            keep.AddRange(new[] { "", "[Settings]", "Resolution=" + s.dpi, "BitsPerSample=" + s.bits, "Brightness=" + s.brightness,
+                "Contrast=" + s.contrast, "Threshold=" + s.threshold, "DropoutColor=" + (int)s.dropout,
+                "PaperSource=" + (s.source == RSDPS.SCANPROPPAPERSOURCE_FRONTADF ? 2 : 1) });
             File.WriteAllLines(path, keep);
         }
 
-        /// <summary>Draws the part 'from' (in source pixels) of src on white paper of 'size' pixels and
-        /// converts it to 1, 8 or 24 bits per pixel: each sample is stretched by contrast and shifted by
-        /// brightness (50 % = as is); gray takes only the dropout colour's channel when one is set (ink
-        /// of that colour then looks like paper); B/W is gray at or above the threshold = white.</summary>
-        internal static Bitmap Render(Bitmap src, RectangleF from, Size size, int bits, int brightness, int contrast, int threshold, RSDLC dropout)
+        /// <summary>Draws the part 'from' (in source pixels) of src on white paper of 'size' pixels at
+        /// 'dpi' and converts it to 1, 8 or 24 bits per pixel: each sample is stretched by contrast and
+        /// shifted by brightness (50 % keeps it); gray takes only the dropout colour's channel when one
+        /// is set (ink of that colour then looks like paper); B/W is gray at or above the threshold =
+        /// white.</summary>
+        internal static Raster Render(Raster src, RectangleF from, Size size, int dpi, int bits, int brightness, int contrast, int threshold, RSDLC dropout)
         {
             int w = size.Width, h = size.Height;
-            byte[] px;
-            int stride;
+            var r = new Raster(w, h, bits, dpi, dpi);
             using (var rgb = new Bitmap(w, h, PixelFormat.Format24bppRgb))
             {
                 using (var g = Graphics.FromImage(rgb))
                 {
                     g.Clear(Color.White);
-                    if (src != null)
-                    {
-                        var clip = RectangleF.Intersect(from, new RectangleF(0, 0, src.Width, src.Height));
-                        float kx = w / from.Width, ky = h / from.Height;
-                        if (clip.Width > 0 && clip.Height > 0)
-                            g.DrawImage(src, new RectangleF((clip.X - from.X) * kx, (clip.Y - from.Y) * ky, clip.Width * kx, clip.Height * ky), clip, GraphicsUnit.Pixel);
-                    }
+                    var clip = src == null ? RectangleF.Empty : RectangleF.Intersect(from, new RectangleF(0, 0, src.W, src.H));
+                    float kx = w / from.Width, ky = h / from.Height;
+                    if (clip.Width > 0 && clip.Height > 0)
+                        using (var b = ImageIO.ToBitmap(src))
+                        {
+                            g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBilinear;
+                            g.DrawImage(b, new RectangleF((clip.X - from.X) * kx, (clip.Y - from.Y) * ky, clip.Width * kx, clip.Height * ky), clip, GraphicsUnit.Pixel);
+                        }
                 }
                 var d = rgb.LockBits(new Rectangle(0, 0, w, h), ImageLockMode.ReadOnly, PixelFormat.Format24bppRgb);
-                stride = d.Stride;
-                px = new byte[stride * h];
-                Marshal.Copy(d.Scan0, px, 0, px.Length);
+                for (int y = 0; y < h; y++) Marshal.Copy(d.Scan0 + y * d.Stride, r.Px, y * w * 3, w * 3);
                 rgb.UnlockBits(d);
             }
             double k = contrast / 50.0, shift = (brightness - 50) * 2.55;
             byte Level(int v) => (byte)Math.Max(0, Math.Min(255, Math.Round((v - 128) * k + 128 + shift)));
-            var format = bits == 24 ? PixelFormat.Format24bppRgb : bits == 8 ? PixelFormat.Format8bppIndexed : PixelFormat.Format1bppIndexed;
-            var dst = new Bitmap(w, h, format);
-            if (bits == 8)
+            var px = r.Px;
+            for (int i = 0; i < px.Length; i += 3)
             {
-                var pal = dst.Palette;
-                for (int i = 0; i < 256; i++) pal.Entries[i] = Color.FromArgb(i, i, i);
-                dst.Palette = pal;
+                if (bits == 24) { px[i] = Level(px[i]); px[i + 1] = Level(px[i + 1]); px[i + 2] = Level(px[i + 2]); continue; }
+                int v = Level(dropout == RSDLC.SCANNERDROPOUTCOLOR_RED ? px[i + 2] : dropout == RSDLC.SCANNERDROPOUTCOLOR_GREEN ? px[i + 1]
+                    : dropout == RSDLC.SCANNERDROPOUTCOLOR_BLUE ? px[i] : r.Gray(i / 3));
+                if (bits == 1) v = v >= threshold ? 255 : 0;
+                px[i] = px[i + 1] = px[i + 2] = (byte)v;
             }
-            var o = dst.LockBits(new Rectangle(0, 0, w, h), ImageLockMode.WriteOnly, format);
-            var ob = new byte[o.Stride * h];
-            for (int y = 0; y < h; y++)
-                for (int x = 0; x < w; x++)
-                {
-                    int i = y * stride + x * 3, j = y * o.Stride;
-                    int b = px[i], gr = px[i + 1], r = px[i + 2];
-                    if (bits == 24) { ob[j + x * 3] = Level(b); ob[j + x * 3 + 1] = Level(gr); ob[j + x * 3 + 2] = Level(r); continue; }
-                    int v = Level(dropout == RSDLC.SCANNERDROPOUTCOLOR_RED ? r : dropout == RSDLC.SCANNERDROPOUTCOLOR_GREEN ? gr
-                        : dropout == RSDLC.SCANNERDROPOUTCOLOR_BLUE ? b : (r * 299 + gr * 587 + b * 114) / 1000);
-                    if (bits == 8) ob[j + x] = (byte)v;
-                    else if (v >= threshold) ob[j + x / 8] |= (byte)(0x80 >> (x & 7));
-                }
-            Marshal.Copy(ob, 0, o.Scan0, ob.Length);
-            dst.UnlockBits(o);
-            return dst;
+            return r;
         }
     }
 }
