@@ -20,6 +20,7 @@ namespace Program.Tests
         [InlineData(18, "SCANNED.PCX", "Api > Image saved as a PCX image file")]
         [InlineData(20, "SCANNEDG.TIF", "Api > The maximum scanning brightness is 100", "Api > Image saved as a TIFF image file")]
         [InlineData(21, "SCANNED21.TIF", "Loop>   Processed pages: 2", "Api > ADF: Automatic Document Feeder is empty.")]
+        [InlineData(33, "SCANNEDB.TIF", "INF > Automatic adaptive thresholding -- CNV_AUTO", "Api > Image saved as a TIFF image file")]
         [InlineData(36, "Gray.jpg", "INF > Save the 100-dpi color image -- Image.Save")]
         public void ScannerSampleRunsToItsEnd(int number, string output, params string[] expected)
         {
