@@ -154,16 +154,15 @@ namespace Galtarix.OmniPageCSDK.Objects
             dropout = RSDLC.SCANNERDROPOUTCOLOR_NONE; area = null;
         }
 
-        /// <summary>True while the chosen source still has a page: the glass always does, the feeder
-        /// until its list is used up.</summary>
-        internal bool HasPage => source != RSDPS.SCANPROPPAPERSOURCE_FRONTADF || feeder.Count > 0 || !listed;
+        /// <summary>Whether scans come from the feeder (else from the glass).</summary>
+        internal bool FromFeeder => source == RSDPS.SCANPROPPAPERSOURCE_FRONTADF;
 
         /// <summary>Scans one page: the glass page, or the next feeder page (an empty feeder gives
         /// 005's RSD_NOPAPER), converted to the current settings; written back to a READWRITE file.</summary>
         internal Raster Scan()
         {
-            string name = source == RSDPS.SCANPROPPAPERSOURCE_FRONTADF ? (feeder.Count > 0 ? feeder.Dequeue() : null) : glass;
-            if (name == null && listed && source == RSDPS.SCANPROPPAPERSOURCE_FRONTADF) throw ScanFile.Error(global::RECERR.RSD_NOPAPER);
+            string name = FromFeeder ? (feeder.Count > 0 ? feeder.Dequeue() : null) : glass;
+            if (name == null && listed && FromFeeder) throw ScanFile.Error(global::RECERR.RSD_NOPAPER);
             var page = name == null ? null : ImageIO.Load(Path.Combine(Path.GetDirectoryName(ini), name), 0);
             float sx = page?.DpiX > 0 ? page.DpiX : 300, sy = page?.DpiY > 0 ? page.DpiY : 300;
             RectangleF inch = area is RECT a ? RectangleF.FromLTRB(a.left / 2400f, a.top / 2400f, a.right / 2400f, a.bottom / 2400f)
