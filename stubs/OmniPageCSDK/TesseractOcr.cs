@@ -70,6 +70,8 @@ namespace Galtarix.OmniPageCSDK.Objects
                 UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true,
                 CreateNoWindow = true, StandardOutputEncoding = Encoding.UTF8
             };
+            // One thread: tesseract's OpenMP threads spin against each other on a busy machine (minutes per page).
+            psi.EnvironmentVariables["OMP_THREAD_LIMIT"] = "1";
             using (var p = Process.Start(psi))
             {
                 var err = p.StandardError.ReadToEndAsync();
