@@ -37,9 +37,9 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
         IMGI_OCRSOURCE = II_OCR, RECOGNIZED = II_OCR,
     }
 
-    public enum IMF_FORMAT { FF_UNKNOWN, IMF_TIFF, IMF_MULTITIFF, IMF_TIFF_G4, IMF_BMP, FF_PCX }
+    public enum IMF_FORMAT { FF_UNKNOWN, IMF_TIFF, IMF_MULTITIFF, IMF_TIFF_G4, IMF_BMP, FF_PCX, IMF_XPS }
 
-    public enum FILEOPENMODE { FOM_READ, FOM_CREATE }
+    public enum FILEOPENMODE { FOM_READ, FOM_CREATE, FOM_COPY }
 
     /// <summary>Kernel.Img.Binarization.PrimaryMode values.</summary>
     public enum IMG_CONVERSION { CNV_AUTO = 0, CNV_SET = 1, CNV_NO = 2 }
@@ -61,12 +61,14 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     public enum IMG_RGBORDER { RGB = 0, BGR = 1 }
 
     /// <summary>Languages, with the ISO 639-1 code each stands for (Languages.Iso).</summary>
-    public enum LANGUAGES { LANG_NO = -1, LANG_ENG = 0, LANG_GER = 1 }
+    public enum LANGUAGES { LANG_NO = -1, LANG_ENG = 0, LANG_GER = 1, LNGJAPANESE = 2 }
 
     public static class RecAPIConstants
     {
         public const int INFINITE = -1;
         public const int IMGF_FIRSTPAGE = 0;
+        /// <summary>The page after the one last loaded from the same file (the first again after the last).</summary>
+        public const int IMGF_NEXTPAGE = -2;
         // The module-init warning under the names the samples give it.
         public const int ACCFULLMSG_ADDMODFAILED = RECERR.API_INIT_WARN, INIT_MODULE_ERROR = RECERR.API_INIT_WARN;
         public const uint REC_I_MODCANNOTINIT = RECERR.API_INIT_WARN;
@@ -77,6 +79,10 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     {
         public const string EngineInit = " Engine.Init", EngineForceQuit = " Engine.ForceQuit",
             ImageFileImageFile = " ImageFile.ImageFile", ImageFilePageCount = " ImageFile.PageCount",
-            ImageFileCopyPage = " ImageFile.CopyPage";
+            ImageFileCopyPage = " ImageFile.CopyPage",
+            PagePage = " Page.Page", PageRecognize = " Page.Recognize", ImageSave = " Image.Save",
+            OutputFormatsCurrent = " OutputFormats.Current", DocumentDocument = " Document.Document",
+            DocumentInsertPage = " Document.InsertPage", DocumentConvert = " Document.Convert",
+            TextFindOne = " Text.FindOne", TextFindAll = " Text.FindAll", TextProcess = " Text.Process", TextRedact = " Text.Redact";
     }
 }

@@ -45,10 +45,11 @@ namespace Galtarix.OmniPageCSDK.Objects
         static int Frames(Bitmap bmp) =>
             bmp.FrameDimensionsList.Contains(FrameDimension.Page.Guid) ? bmp.GetFrameCount(FrameDimension.Page) : 1;
 
-        public static int PageCount(string path) => Read(path, Frames);
+        public static int PageCount(string path) => Xps.IsXps(path) ? Xps.PageCount(Find(path)) : Read(path, Frames);
 
-        public static Raster Load(string path, int page) => Read(path, bmp =>
+        public static Raster Load(string path, int page) => Xps.IsXps(path) ? Xps.Load(Find(path), page) : Read(path, bmp =>
         {
+            if (page == RecAPIConstants.IMGF_NEXTPAGE) page = NextPages.Take(path, Frames(bmp));
             if (page < 0 || page >= Frames(bmp)) throw new CSDKException((int)global::RECERR.IMF_PAGENUM_ERR, path);
             if (page > 0) bmp.SelectActiveFrame(FrameDimension.Page, page);
             return FromBitmap(bmp);
@@ -141,6 +142,7 @@ namespace Galtarix.OmniPageCSDK.Objects
                 WriteTiff(path, pages);
                 return;
             }
+            if (format == IMF_FORMAT.IMF_XPS) { using (var b = ToBitmap(r)) Xps.Write(path, new[] { b }); return; }
             // FF_PCX: written as BMP (see the top of the file).
             var fmt = format == IMF_FORMAT.IMF_BMP || format == IMF_FORMAT.FF_PCX ? ImageFormat.Bmp
                 : throw new CSDKException((int)global::RECERR.IMF_NOTSUP_ERR, format.ToString());

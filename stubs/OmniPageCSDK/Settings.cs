@@ -239,7 +239,7 @@ namespace Galtarix.OmniPageCSDK.Objects
     public partial class Languages
     {
         /// <summary>ISO 639-1 code of each LANGUAGES value from 0.</summary>
-        internal static readonly string[] Iso = { "en", "de" };
+        internal static readonly string[] Iso = { "en", "de", "ja" };
 
         public Languages(SettingCollection settings) { }
 
