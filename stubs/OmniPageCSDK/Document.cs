@@ -101,7 +101,9 @@ namespace Galtarix.OmniPageCSDK.Objects
             using (var w = new StreamWriter(zip.CreateEntry(name).Open(), new UTF8Encoding(false))) w.Write(text);
         }
 
-        static readonly FieldInfo[] fields = typeof(LETTER).GetFields(BindingFlags.Public | BindingFlags.Instance);
+        /// <summary>The LETTER fields a number holds (char, integers, enums).</summary>
+        static readonly FieldInfo[] fields = typeof(LETTER).GetFields(BindingFlags.Public | BindingFlags.Instance)
+            .Where(f => f.FieldType.IsEnum || (f.FieldType.IsPrimitive && f.FieldType != typeof(float) && f.FieldType != typeof(double))).ToArray();
 
         static string Letters(IEnumerable<LETTER> letters)
         {
