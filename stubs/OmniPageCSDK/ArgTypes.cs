@@ -61,7 +61,7 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     public enum IMG_RGBORDER { RGB = 0, BGR = 1 }
 
     /// <summary>Languages, with the ISO 639-1 code each stands for (Languages.Iso).</summary>
-    public enum LANGUAGES { LANG_NO = -1, LANG_ENG = 0, LANG_GER = 1, LNGJAPANESE = 2 }
+    public enum LANGUAGES { LANG_NO = -1, LANG_ENG = 0, LANG_GER = 1, LANG_ENGLISH = LANG_ENG, LANG_GERMAN = LANG_GER, LNGJAPANESE = 2 }
 
     public static class RecAPIConstants
     {
@@ -84,5 +84,6 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
             OutputFormatsCurrent = " OutputFormats.Current", DocumentDocument = " Document.Document",
             DocumentInsertPage = " Document.InsertPage", DocumentConvert = " Document.Convert",
             TextFindOne = " Text.FindOne", TextFindAll = " Text.FindAll", TextProcess = " Text.Process", TextRedact = " Text.Redact";
+        public const string SettingCollectionDTXTOutputformat = " SettingCollection.DTXTOutputformat";
     }
 }

@@ -71,7 +71,7 @@ namespace Galtarix.OmniPageCSDK.Objects
             return settings.CodePages.Encoding;
         }
 
-        /// <summary>The text of a page's letters: a space after each word, a line break (or, without
+        /// <summary>The text of a page's letters: a space after each word (unless a space letter follows), a line break (or, without
         /// line breaks, a space) after each line, an empty line after each zone. When <paramref name="map"/>
         /// is given, it gets the index of the letter behind each character (-1 for added ones).</summary>
         internal static string PageText(IList<LETTER> letters, bool lineBreaks, List<int> map)
@@ -84,10 +84,13 @@ namespace Galtarix.OmniPageCSDK.Objects
                 Add(l.code.ToString(), i);
                 if ((l.makeup & LETTERM.MK_ENDOFZONE) != 0 && i < letters.Count - 1) Add("\r\n\r\n", -1);
                 else if ((l.makeup & LETTERM.MK_ENDOFLINE) != 0) Add(lineBreaks || i == letters.Count - 1 ? "\r\n" : " ", -1);
-                else if ((l.makeup & LETTERM.MK_ENDOFWORD) != 0) Add(" ", -1);
+                else if ((l.makeup & LETTERM.MK_ENDOFWORD) != 0 && !SpaceNext(letters, i)) Add(" ", -1);
             }
             return sb.ToString();
         }
+
+        /// <summary>Whether a space letter follows (recognition gives one between the words of a line).</summary>
+        static bool SpaceNext(IList<LETTER> letters, int i) => i + 1 < letters.Count && letters[i + 1].code == ' ';
 
         /// <summary>True-page text: each line starts at the column its first letter's position gives,
         /// columns as wide as the page's average letter.</summary>
@@ -98,13 +101,14 @@ namespace Galtarix.OmniPageCSDK.Objects
             int left = letters.Min(l => (int)l.left);
             var sb = new StringBuilder();
             bool lineStart = true;
-            foreach (LETTER l in letters)
+            for (int i = 0; i < letters.Count; i++)
             {
+                LETTER l = letters[i];
                 if (lineStart) sb.Append(' ', (int)Math.Round((l.left - left) / cw));
                 sb.Append(l.code);
                 lineStart = (l.makeup & LETTERM.MK_ENDOFLINE) != 0;
                 if (lineStart) sb.Append("\r\n");
-                else if ((l.makeup & LETTERM.MK_ENDOFWORD) != 0) sb.Append(' ');
+                else if ((l.makeup & LETTERM.MK_ENDOFWORD) != 0 && !SpaceNext(letters, i)) sb.Append(' ');
             }
             return sb.ToString();
         }
