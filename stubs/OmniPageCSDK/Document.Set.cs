@@ -15,6 +15,28 @@ using Galtarix.OmniPageCSDK.ArgTypes;
 
 namespace Galtarix.OmniPageCSDK.Objects
 {
+    public partial class Document
+    {
+        /// <summary>The enhancement dialog: it opens no window; it runs the script it is given (if
+        /// any) on the pages named and hands that script back.</summary>
+        public void SETDialog(IntPtr hwnd, int[] pages, string script, ref string scriptOut)
+        {
+            if (!string.IsNullOrEmpty(script)) ExecuteSET(pages, script);
+            scriptOut = script;
+        }
+
+        /// <summary>Runs the script (its text, or the name of its file) on the pages named (null: all).</summary>
+        public void ExecuteSET(int[] pages, string script)
+        {
+            foreach (int i in pages ?? Enumerable.Range(0, PageCount).ToArray())
+                using (var p = GetPage(i))
+                {
+                    p.RunScript(script);
+                    UpdatePage(p, i);
+                }
+        }
+    }
+
     public partial class Page
     {
         /// <summary>Runs the script (its text, or the name of a file holding it) on this page.</summary>

@@ -83,7 +83,11 @@ namespace Galtarix.OmniPageCSDK.Objects
         public string Name => "Stand-in scanner (image files)";
         public string Model => "Image file scanner";
         public string Manufacturer => "none (stand-in for a scanner)";
-        public SettingCollection Settings { set => settings = value; }
+        /// <summary>The settings the scanner's pages take; ProcessPages on them scans from this scanner.</summary>
+        public SettingCollection Settings
+        {
+            set { settings = value; if (value != null) value.BoundScanner = this; }
+        }
         public bool Selected { get; set; }
         public RSDPS PaperSources => Sources;
         public SIZE FlatbedSize => new SIZE { cx = 10200, cy = 14040 };
@@ -185,6 +189,20 @@ namespace Galtarix.OmniPageCSDK.Objects
             var mode = Settings.ImageConversionMode;
             if (mode != IMG_CONVERSION.CNV_NO && Original.Bpp != 1)
                 Current = Original.ToBW(mode == IMG_CONVERSION.CNV_SET ? bin.Threshold : AutoThreshold(Original, bin.Brightness));
+        }
+    }
+
+    public partial class SettingCollection
+    {
+        internal Scanner BoundScanner;
+
+        /// <summary>ProcessPages without input files: one page from the glass, or the feeder's pages
+        /// until it is empty.</summary>
+        partial void ScannedPages(List<Page> pages)
+        {
+            if (BoundScanner == null) throw ScanFile.Error(global::RECERR.RSD_NOTOPENED);
+            do pages.Add(new Page(BoundScanner));
+            while (BoundScanner.FromFeeder && BoundScanner.ADFStatus == RSDAS.SCANPROPADFSTATUS_ADFPAGEPRESENT);
         }
     }
 
