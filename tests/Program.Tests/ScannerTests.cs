@@ -31,6 +31,69 @@ namespace Program.Tests
             if (output != null) Assert.True(new FileInfo(Path.Combine(dir, output)).Length > 0, output);
         }
 
+        [Fact]
+        public void Sample19WritesTheScannedGlassPagesText()
+        {
+            string output = Path.Combine(dir, "SAMPLE19.TXT");
+            File.Delete(output);
+            string log = ViewerSamplesTests.Run(19);
+            Assert.DoesNotContain("ERR", log);
+            Assert.Contains("Api > Processing page from scanner -- SettingCollection.ProcessPages\n", log);
+            Assert.Contains("INF > End of Sample19 application\n", log);
+            using (var page = new Page(Path.Combine(dir, "SAMPLE1.TIF"), 0, new SettingCollection()))
+            {
+                page.Recognize();
+                string ink(string t) => new string(t.Where(c => !char.IsWhiteSpace(c)).ToArray());
+                string text = File.ReadAllText(output);
+                Assert.Contains("The harbor club met", text);
+                Assert.Equal(ink(new string(page[IMAGEINDEX.II_CURRENT].GetLetters().Select(l => l.code).ToArray())), ink(text));
+            }
+        }
+
+        [Fact]
+        public void Sample65SavesThePageAsEachEnhancementLeftIt()
+        {
+            foreach (string f in new[] { "SAMPLE65_1.jpg", "SAMPLE65_2.jpg", "SAMPLE65_3.jpg" }) File.Delete(Path.Combine(dir, f));
+            string log = ViewerSamplesTests.Run(65);
+            Assert.DoesNotContain("ERR", log);
+            Assert.Contains("INF > Execute SET without UI for the added page -- Document.ExecuteSET\n", log);
+            Assert.Contains("INF > End of Sample65 application\n", log);
+            var size = new[] { "CameraImage.JPG", "SAMPLE65_1.jpg", "SAMPLE65_2.jpg", "SAMPLE65_3.jpg" }
+                .Select(f => { using (var b = new System.Drawing.Bitmap(Path.Combine(dir, f))) return b.Size; }).ToArray();
+            // No script for the first dialog: the page as loaded; Sample65.ipp crops 660 x 660 pixels.
+            Assert.Equal(size[0], size[1]);
+            Assert.Equal(new System.Drawing.Size(660, 660), size[2]);
+            Assert.Equal(size[2], size[3]);
+        }
+
+        [Fact]
+        public void ScriptStepsChangeThePageAsTheySay()
+        {
+            Directory.SetCurrentDirectory(dir);
+            string before = Path.Combine(Path.GetTempPath(), "script_in.bmp"), after = Path.Combine(Path.GetTempPath(), "script_out.bmp");
+            using (var settings = new SettingCollection())
+            using (var document = new Document("", DOCOPENMODE.DOCOM_CREATE, settings))
+            {
+                using (var page = new Page("CameraImage.JPG", 0, settings))
+                {
+                    page[IMAGEINDEX.II_ORIGINAL].Save(before, IMF_FORMAT.IMF_BMP, false, false);
+                    document.InsertPage(page, 0);
+                }
+                document.ExecuteSET(new[] { 0 }, "; a part of the page, turned clockwise\nCrop 100 100 400 300\nRotate 90");
+                using (var page = document.GetPage(0)) page[IMAGEINDEX.II_ORIGINAL].Save(after, IMF_FORMAT.IMF_BMP, false, false);
+            }
+            using (var input = new System.Drawing.Bitmap(before))
+            using (var expected = input.Clone(new System.Drawing.Rectangle(100, 100, 300, 200), input.PixelFormat))
+            using (var output = new System.Drawing.Bitmap(after))
+            {
+                expected.RotateFlip(System.Drawing.RotateFlipType.Rotate90FlipNone);
+                Assert.Equal(new System.Drawing.Size(200, 300), output.Size);
+                for (int y = 0; y < 300; y += 7)
+                    for (int x = 0; x < 200; x += 7)
+                        Assert.Equal(expected.GetPixel(x, y), output.GetPixel(x, y));
+            }
+        }
+
         static Scanner Init()
         {
             Directory.SetCurrentDirectory(dir);
