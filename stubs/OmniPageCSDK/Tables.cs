@@ -1,0 +1,62 @@
+// Stands in for the recognition engine's table analysis: a table's rows and columns come from its
+// ruling lines of ink (rows or columns of pixels that are ink across most of the table).
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Galtarix.OmniPageCSDK.Objects
+{
+    internal static class TableGrid
+    {
+        // The cell borders across one direction: the ruling lines' centres, with the table's
+        // own edges added where no line runs along them.
+        internal static List<int> Borders(InkMap ink, Rectangle t, bool horizontal)
+        {
+            var lines = new List<int>();
+            int n = horizontal ? t.Height : t.Width, from = -1;
+            for (int i = 0; i <= n; i++)
+            {
+                bool line = i < n && ink.Ratio(horizontal ? new Rectangle(t.Left, t.Top + i, t.Width, 1) : new Rectangle(t.Left + i, t.Top, 1, t.Height)) >= 0.8;
+                if (line && from < 0) from = i;
+                if (!line && from >= 0) { lines.Add((horizontal ? t.Top : t.Left) + (from + i - 1) / 2); from = -1; }
+            }
+            int lo = horizontal ? t.Top : t.Left, hi = horizontal ? t.Bottom : t.Right;
+            if (lines.Count == 0 || lines[0] - lo > 5) lines.Insert(0, lo);
+            if (lines[lines.Count - 1] < hi - 6) lines.Add(hi - 1);
+            return lines;
+        }
+
+        // A block is a table when ruling lines run along it both ways (at least two each way).
+        internal static bool IsTable(InkMap ink, Rectangle b) =>
+            b.Width > 40 && b.Height > 40 && Lines(ink, b, true) >= 2 && Lines(ink, b, false) >= 2;
+
+        static int Lines(InkMap ink, Rectangle t, bool horizontal)
+        {
+            int n = 0; bool prev = false;
+            for (int i = 0; i < (horizontal ? t.Height : t.Width); i++)
+            {
+                bool line = ink.Ratio(horizontal ? new Rectangle(t.Left, t.Top + i, t.Width, 1) : new Rectangle(t.Left + i, t.Top, 1, t.Height)) >= 0.8;
+                if (line && !prev) n++;
+                prev = line;
+            }
+            return n;
+        }
+
+        // Splitters are the borders inside the table.
+        internal static int[] Splitters(InkMap ink, Rectangle t, bool horizontal)
+        {
+            var b = Borders(ink, t, horizontal);
+            return b.GetRange(1, b.Count - 2).ToArray();
+        }
+
+        // Cells row by row, left to right.
+        internal static List<Rectangle> Cells(InkMap ink, Rectangle t)
+        {
+            var rows = Borders(ink, t, true); var cols = Borders(ink, t, false);
+            var cells = new List<Rectangle>();
+            for (int r = 0; r + 1 < rows.Count; r++)
+                for (int c = 0; c + 1 < cols.Count; c++)
+                    cells.Add(Rectangle.FromLTRB(cols[c], rows[r], cols[c + 1], rows[r + 1]));
+            return cells;
+        }
+    }
+}
