@@ -2,13 +2,26 @@
 // form, one "class <name> = <sample image>" line per class) names each class by a sample image; a
 // document goes to the class whose sample image is nearest, and that nearness is the confidence.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 
 namespace Galtarix.OmniPageCSDK.Objects
 {
     internal static class ImageLikeness
     {
         const int N = 24;
+
+        // One page of an image file as a bitmap.
+        internal static Bitmap Load(string path, int page)
+        {
+            using (var b = new Bitmap(path))
+            {
+                if (page > 0) b.SelectActiveFrame(System.Drawing.Imaging.FrameDimension.Page, page);
+                return new Bitmap(b);
+            }
+        }
 
         // The page's ink density over an N x N grid, and its aspect ratio.
         internal static double[] Features(Bitmap b)
@@ -30,5 +43,67 @@ namespace Galtarix.OmniPageCSDK.Objects
             double shape = Math.Min(a[N * N], b[N * N]) / Math.Max(a[N * N], b[N * N]);
             return (uint)Math.Round(100 * (total == 0 ? 1 : 1 - diff / total) * shape);
         }
+    }
+}
+
+namespace Galtarix.OmniPageCSDK.Objects
+{
+    public sealed class DCClass
+    {
+        internal DCClass(string name, double[] features) { Name = name; Features = features; }
+        public string Name { get; }
+        internal readonly double[] Features;
+    }
+
+    public sealed class DCMatch
+    {
+        internal DCMatch(DCClass c, uint confidence) { Class = c; Confidence = confidence; }
+        internal readonly DCClass Class;
+        internal readonly uint Confidence;
+    }
+
+    public sealed class DCProject : IDisposable
+    {
+        readonly List<DCClass> classes = new List<DCClass>();
+
+        // Opens a project file; null when it can't be read. Windows-style paths (".\\x.dcp") are taken too.
+        public static DCProject Open(string path)
+        {
+            path = EnginePath(path);
+            if (!File.Exists(path)) return null;
+            var p = new DCProject();
+            var dir = Path.GetDirectoryName(Path.GetFullPath(path));
+            foreach (var raw in File.ReadAllLines(path))
+            {
+                var line = raw.Trim();
+                if (!line.StartsWith("class ")) continue;
+                int eq = line.IndexOf('=');
+                if (eq < 0) continue;
+                var image = Path.Combine(dir, EnginePath(line.Substring(eq + 1).Trim()));
+                using (var b = ImageLikeness.Load(image, 0)) p.classes.Add(new DCClass(line.Substring(6, eq - 6).Trim(), ImageLikeness.Features(b)));
+            }
+            return p;
+        }
+
+        internal static string EnginePath(string path) => Path.DirectorySeparatorChar == '/' ? path.Replace('\\', '/') : path;
+
+        public IEnumerable<DCClass> Classes => classes;
+
+        public uint ConfidenceThreshold { get; set; }
+
+        // The document's page goes to the nearest class; below the threshold it stays unclassified.
+        public List<DCMatch> ClassifyDocument(string path, int page, ref DCClass matchedClass, ref uint confidence, ref bool newClassesAvailable)
+        {
+            double[] f;
+            using (var b = ImageLikeness.Load(EnginePath(path), page)) f = ImageLikeness.Features(b);
+            var matches = classes.Select(c => new DCMatch(c, ImageLikeness.Nearness(f, c.Features))).OrderByDescending(m => m.Confidence).ToList();
+            var best = matches.FirstOrDefault();
+            confidence = best?.Confidence ?? 0;
+            matchedClass = best != null && best.Confidence >= ConfidenceThreshold ? best.Class : null;
+            newClassesAvailable = false;
+            return matches;
+        }
+
+        public void Dispose() { }
     }
 }
