@@ -3,6 +3,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using Galtarix.OmniPageCSDK.ArgTypes;
 using ZXing;
 using ZXing.Common;
 
@@ -43,5 +44,31 @@ namespace Galtarix.OmniPageCSDK.Objects
             }
             return res;
         }
+    }
+}
+
+namespace Galtarix.OmniPageCSDK.Objects
+{
+    // The bar code types the barcode module looks for (all of them until set).
+    public sealed class BarTypes
+    {
+        static readonly BAR_TYPE[] all = { BAR_TYPE.Code39, BAR_TYPE.Code128, BAR_TYPE.BARTYPE_DATAMATRIX };
+        static readonly BarcodeFormat[] formats = { BarcodeFormat.CODE_39, BarcodeFormat.CODE_128, BarcodeFormat.DATA_MATRIX };
+        static readonly string[] names = { "Code 39", "Code 128", "DataMatrix" };
+        BAR_TYPE[] current = (BAR_TYPE[])all.Clone();
+
+        public BAR_TYPE[] Current { get => (BAR_TYPE[])current.Clone(); set => current = value == null ? new BAR_TYPE[0] : (BAR_TYPE[])value.Clone(); }
+
+        public static string GetName(BAR_TYPE type) => names[(int)type];
+
+        internal List<BarcodeFormat> Formats => current.Select(t => formats[(int)t]).ToList();
+
+        internal static BAR_TYPE TypeOf(BarcodeFormat f) => all[System.Array.IndexOf(formats, f)];
+    }
+
+    public partial class SettingCollection
+    {
+        BarTypes barTypes;
+        public BarTypes BarTypes => barTypes ?? (barTypes = new BarTypes());
     }
 }

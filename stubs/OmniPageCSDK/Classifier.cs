@@ -13,20 +13,10 @@ namespace Galtarix.OmniPageCSDK.Objects
     {
         const int N = 24;
 
-        // One page of an image file as a bitmap.
-        internal static Bitmap Load(string path, int page)
-        {
-            using (var b = new Bitmap(path))
-            {
-                if (page > 0) b.SelectActiveFrame(System.Drawing.Imaging.FrameDimension.Page, page);
-                return new Bitmap(b);
-            }
-        }
-
         // The page's ink density over an N x N grid, and its aspect ratio.
-        internal static double[] Features(Bitmap b)
+        internal static double[] Features(Raster r)
         {
-            var ink = new InkMap(b);
+            var ink = new InkMap(r);
             var f = new double[N * N + 1];
             for (int y = 0; y < N; y++)
                 for (int x = 0; x < N; x++)
@@ -70,7 +60,7 @@ namespace Galtarix.OmniPageCSDK.Objects
         public static DCProject Open(string path)
         {
             path = EnginePath(path);
-            if (!File.Exists(path)) return null;
+            if (!File.Exists(path = ImageIO.Find(path))) return null;
             var p = new DCProject();
             var dir = Path.GetDirectoryName(Path.GetFullPath(path));
             foreach (var raw in File.ReadAllLines(path))
@@ -80,7 +70,7 @@ namespace Galtarix.OmniPageCSDK.Objects
                 int eq = line.IndexOf('=');
                 if (eq < 0) continue;
                 var image = Path.Combine(dir, EnginePath(line.Substring(eq + 1).Trim()));
-                using (var b = ImageLikeness.Load(image, 0)) p.classes.Add(new DCClass(line.Substring(6, eq - 6).Trim(), ImageLikeness.Features(b)));
+                p.classes.Add(new DCClass(line.Substring(6, eq - 6).Trim(), ImageLikeness.Features(ImageIO.Load(image, 0))));
             }
             return p;
         }
@@ -94,8 +84,7 @@ namespace Galtarix.OmniPageCSDK.Objects
         // The document's page goes to the nearest class; below the threshold it stays unclassified.
         public List<DCMatch> ClassifyDocument(string path, int page, ref DCClass matchedClass, ref uint confidence, ref bool newClassesAvailable)
         {
-            double[] f;
-            using (var b = ImageLikeness.Load(EnginePath(path), page)) f = ImageLikeness.Features(b);
+            var f = ImageLikeness.Features(ImageIO.Load(EnginePath(path), page));
             var matches = classes.Select(c => new DCMatch(c, ImageLikeness.Nearness(f, c.Features))).OrderByDescending(m => m.Confidence).ToList();
             var best = matches.FirstOrDefault();
             confidence = best?.Confidence ?? 0;

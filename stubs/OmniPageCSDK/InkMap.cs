@@ -14,6 +14,13 @@ namespace Galtarix.OmniPageCSDK.Objects
         public readonly byte[] Gray;      // luminance, row by row
         readonly int[] sum;               // summed-area table of ink, (W+1)*(H+1)
 
+        public InkMap(Raster r, int threshold = 128)
+        {
+            W = r.W; H = r.H; Gray = new byte[W * H];
+            for (int i = 0; i < W * H; i++) Gray[i] = (byte)r.Gray(i);
+            sum = Sums(threshold);
+        }
+
         public InkMap(Bitmap src, int threshold = 128)
         {
             W = src.Width; H = src.Height; Gray = new byte[W * H];
@@ -30,13 +37,19 @@ namespace Galtarix.OmniPageCSDK.Objects
                 }
                 b.UnlockBits(d);
             }
-            sum = new int[(W + 1) * (H + 1)];
+            sum = Sums(threshold);
+        }
+
+        int[] Sums(int threshold)
+        {
+            var sum = new int[(W + 1) * (H + 1)];
             for (int y = 0; y < H; y++)
                 for (int x = 0, run = 0; x < W; x++)
                 {
                     run += Gray[y * W + x] < threshold ? 1 : 0;
                     sum[(y + 1) * (W + 1) + x + 1] = sum[y * (W + 1) + x + 1] + run;
                 }
+            return sum;
         }
 
         public Rectangle Clip(Rectangle r) => Rectangle.Intersect(r, new Rectangle(0, 0, W, H));

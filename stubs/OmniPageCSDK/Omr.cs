@@ -1,6 +1,7 @@
 // Stands in for the recognition engine's OMR (check mark) module: a mark is read from the ink
 // inside its box: a filled box reads '1', an empty one '0'. Nothing else is guessed.
 using System.Drawing;
+using Galtarix.OmniPageCSDK.ArgTypes;
 
 namespace Galtarix.OmniPageCSDK.Objects
 {
@@ -16,5 +17,19 @@ namespace Galtarix.OmniPageCSDK.Objects
             if (inner.Width <= 0 || inner.Height <= 0) inner = b;
             return ink.Ratio(inner) >= (light ? 0.3 : 0.5) ? '1' : '0';
         }
+    }
+}
+
+namespace Galtarix.OmniPageCSDK.Objects
+{
+    public partial class SettingCollection
+    {
+        bool omrDetect; OMR_FRAME omrFrame; OMR_SENSE omrSense;
+
+        public void GetOmrParams(ref bool detection, ref OMR_FRAME frame, ref OMR_SENSE sense) { detection = omrDetect; frame = omrFrame; sense = omrSense; }
+
+        public void SetOmrParams(bool detection, OMR_FRAME frame, OMR_SENSE sense) { omrDetect = detection; omrFrame = frame; omrSense = sense; }
+
+        internal bool OmrLight => omrSense == OMR_SENSE.EXTRA_LIGHT;
     }
 }

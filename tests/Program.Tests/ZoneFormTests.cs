@@ -1,0 +1,48 @@
+using System.IO;
+using System.Linq;
+using CSClassSamples;
+using Galtarix.OmniPageCSDK.Objects;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>Issue 7's samples (zones, marks, barcodes, tables, forms, classes) through the viewer's
+    /// own path, and the rules they rest on.</summary>
+    [Collection("viewer")]
+    public class ZoneFormTests
+    {
+        static string Dir => Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
+
+        static string[] Run(int number, string output)
+        {
+            if (output != null) File.Delete(Path.Combine(Dir, output));
+            var lines = ViewerSamplesTests.Run(number).Split('\n').Where(l => l.Length > 0).ToArray();
+            Assert.DoesNotContain(lines, l => l.StartsWith("ERR") || !(l.StartsWith("INF > ") || l.StartsWith("Api > ") || l.StartsWith("Lst > ") || l.StartsWith("Loop> ")));
+            Assert.Contains("INF > End of Sample" + number + " application", lines);
+            if (output != null) Assert.True(new FileInfo(Path.Combine(Dir, output)).Length > 0, output);
+            return lines;
+        }
+
+        [Fact]
+        public void Sample70ClassifiesEachDocumentToItsClass()
+        {
+            var lines = Run(70, null);
+            Assert.Contains("Api > Class 3: Receipt", lines);
+            Assert.Contains("Api > Predicted class: Business letter, confidence: 100", lines);
+        }
+
+        [Fact]
+        public void ADocumentGoesToTheClassWhoseImageItIs()
+        {
+            using (var project = DCProject.Open(Path.Combine(Dir, "Sample70.dcp")))
+            {
+                DCClass cls = null; uint confidence = 0; bool added = false;
+                project.ConfidenceThreshold = 50;
+                project.ClassifyDocument(Path.Combine(Dir, "doc_Receipt.tif"), 0, ref cls, ref confidence, ref added);
+                Assert.Equal("Receipt", cls.Name);
+                project.ClassifyDocument(Path.Combine(Dir, "SAMPLE1.TIF"), 0, ref cls, ref confidence, ref added);
+                Assert.True(cls == null || confidence >= 50);
+            }
+        }
+    }
+}
