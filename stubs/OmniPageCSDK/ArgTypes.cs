@@ -37,7 +37,7 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
         IMGI_OCRSOURCE = II_OCR, RECOGNIZED = II_OCR,
     }
 
-    public enum IMF_FORMAT { FF_UNKNOWN, IMF_TIFF, IMF_MULTITIFF, IMF_TIFF_G4, IMF_BMP, FF_PCX }
+    public enum IMF_FORMAT { FF_UNKNOWN, IMF_TIFF, IMF_MULTITIFF, IMF_TIFF_G4, IMF_BMP, FF_PCX, IMF_PDF, JPEG, JP2, TIFF = IMF_TIFF, IMF_UNSPECIFIED = FF_UNKNOWN }
 
     public enum FILEOPENMODE { FOM_READ, FOM_CREATE }
 
@@ -73,7 +73,7 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     }
 
     /// <summary>Text the viewer lists as a sample's related calls.</summary>
-    public static class RelatedAPI
+    public static partial class RelatedAPI
     {
         public const string EngineInit = " Engine.Init", EngineForceQuit = " Engine.ForceQuit",
             ImageFileImageFile = " ImageFile.ImageFile", ImageFilePageCount = " ImageFile.PageCount",

@@ -36,7 +36,15 @@ namespace Galtarix.OmniPageCSDK.Objects
         /// <summary>Whether the image has a colour palette (not a gray ramp).</summary>
         public bool Paletted => Raster.Paletted;
 
-        public void Save(string path, IMF_FORMAT format, bool append, bool flag) => ImageIO.Save(Raster, path, format, append);
+        public void Save(string path, IMF_FORMAT format, bool append, bool flag)
+        {
+            bool done = false;
+            SaveOther(path, format, append, ref done);
+            if (!done) ImageIO.Save(Raster, path, format, append);
+        }
+
+        /// <summary>Formats that other parts of the stand-in write (PDF and JPEG: Image.Pdf.cs).</summary>
+        partial void SaveOther(string path, IMF_FORMAT format, bool append, ref bool done);
 
         public void SaveImageArea(string path, RECT area, IMF_FORMAT format, bool append) =>
             ImageIO.Save(Raster.Area(area.left, area.top, area.right, area.bottom), path, format, append);

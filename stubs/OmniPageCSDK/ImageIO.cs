@@ -45,14 +45,16 @@ namespace Galtarix.OmniPageCSDK.Objects
         static int Frames(Bitmap bmp) =>
             bmp.FrameDimensionsList.Contains(FrameDimension.Page.Guid) ? bmp.GetFrameCount(FrameDimension.Page) : 1;
 
-        public static int PageCount(string path) => Read(path, Frames);
+        public static int PageCount(string path) => PdfInput.IsPdf(Find(path)) ? PdfInput.PageCount(Find(path)) : Read(path, Frames);
 
-        public static Raster Load(string path, int page) => Read(path, bmp =>
+        /// <summary>One page of an image file; a PDF's page through PdfInput (Page.Pdf.cs), which
+        /// reads the settings that change what is loaded.</summary>
+        public static Raster Load(string path, int page, SettingCollection settings = null) => PdfInput.Load(Find(path), page, settings, () => Read(path, bmp =>
         {
             if (page < 0 || page >= Frames(bmp)) throw new CSDKException((int)global::RECERR.IMF_PAGENUM_ERR, path);
             if (page > 0) bmp.SelectActiveFrame(FrameDimension.Page, page);
             return FromBitmap(bmp);
-        });
+        }));
 
         public static List<Raster> LoadAll(string path) => Read(path, bmp =>
         {

@@ -15,7 +15,7 @@ namespace Galtarix.OmniPageCSDK.Objects
         /// <summary>Loads one page of an image file. Kernel.Img.Binarization says whether the current
         /// image becomes black and white (CNV_AUTO, CNV_SET) or keeps its colours (CNV_NO).</summary>
         public Page(string file, int page, SettingCollection settings, bool keepOriginalStream)
-            : this(ImageIO.Load(file, page), settings ?? new SettingCollection())
+            : this(ImageIO.Load(file, page, settings), settings ?? new SettingCollection())
         {
             var bin = Settings.KernelTree.Img.Binarization;
             var mode = Settings.ImageConversionMode;

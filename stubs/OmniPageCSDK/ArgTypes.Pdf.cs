@@ -1,0 +1,25 @@
+// Stands in for the recognition engine: the argument types of its PDF work (issue 6).
+namespace Galtarix.OmniPageCSDK.ArgTypes
+{
+    /// <summary>Kernel.OcrMgr.PDF.ProcessingMode values (005's ProcessingModeEnum). The stand-in
+    /// reads a PDF page as its image: the text-only modes load no graphics (a white page).</summary>
+    public enum PDF_PROC_MODE { PDF_PM_AUTO, PDF_PM_NORMAL, PDF_PM_GRAPHICS_ONLY, PDF_PM_TEXT_ONLY, PDF_PM_TEXT_ONLY_EXT, PDF_PM_AS_IMAGE }
+
+    /// <summary>Kernel.Imf.CompressionTradeOff values (005's CompressionTradeOffEnum).</summary>
+    public enum COMPRESSION_TRADEOFF { ADVANCED = 0, FAST = 1 }
+
+    /// <summary>The module-init warning under the name samples 60-65 give it.</summary>
+    public static partial class RecAPIErrors
+    {
+        public const int REC_WARN_MODULES_INITIALIZATION = RECERR.API_INIT_WARN;
+    }
+
+    public static partial class RelatedAPI
+    {
+        public const string PagePage = " Page.Page", ImageSave = " Image.Save",
+            RecPDFRecPDFInitialize = " RecPDF.RecPDF.Initialize", RecPDFManager = " RecPDF.Manager",
+            RecPDFManagerOpenDocument = " RecPDF.Manager.OpenDocument", RecPDFDocument = " RecPDF.Document",
+            RecPDFDocumentPageCount = " RecPDF.Document.PageCount", RecPDFOperationDeletePage = " RecPDF.Operation.DeletePage",
+            RecPDFPDFException = " RecPDF.RecAPIError";
+    }
+}

@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using CSClassSamples;
+using Galtarix.OmniPageCSDK.RecPDF;
+using PdfSharp.Pdf.Content;
+using PdfSharp.Pdf.Content.Objects;
+using PdfSharp.Pdf.IO;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>The PDF samples through the viewer's path, and the RecPDF rules they rest on.</summary>
+    [Collection("viewer")]
+    public class PdfTests
+    {
+        static readonly string dir = Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
+
+        static string[] Lines(int sample, params string[] outputs)
+        {
+            foreach (var o in outputs) File.Delete(Path.Combine(dir, o));
+            var lines = ViewerSamplesTests.Run(sample).Split('\n').Where(l => l.Length > 0).ToArray();
+            Assert.All(lines, l => Assert.Matches("^(INF|Api|Lst|Loop)", l));
+            Assert.Contains("INF > End of Sample" + sample + " application", lines);
+            return lines;
+        }
+
+        static int Pages(string file) { using (var d = PdfReader.Open(Path.Combine(dir, file), PdfDocumentOpenMode.Import)) return d.PageCount; }
+
+        /// <summary>The strings shown by the page's text operators (the invisible text layer).</summary>
+        static string Text(string file, int page)
+        {
+            using (var d = PdfReader.Open(Path.Combine(dir, file), PdfDocumentOpenMode.Import))
+            {
+                var words = new List<string>();
+                void Walk(CObject o)
+                {
+                    if (o is CSequence s) foreach (var e in s) Walk(e);
+                    else if (o is COperator op) foreach (var e in op.Operands) Walk(e);
+                    else if (o is CString str) words.Add(str.Value);
+                }
+                Walk(ContentReader.ReadContent(d.Pages[page]));
+                return string.Join(" ", words);
+            }
+        }
+
+        [Fact]
+        public void Sample58PrintsThePageCount() =>
+            Assert.Contains("Api > Number of pages in the pdf = 4", Lines(58));
+
+        [Fact]
+        public void Sample59BuildsTwoPagesAndDeletesOne()
+        {
+            var lines = Lines(59, "sample59.pdf");
+            Assert.Equal(new[] { "Api > Number of pages in the pdf = 2", "Api > Number of pages in the pdf = 1" }, lines.Where(l => l.StartsWith("Api > Number")));
+            Assert.Equal(1, Pages("sample59.pdf"));
+        }
+
+        [Fact]
+        public void Sample60ListsTheDocumentsOfTheOperation()
+        {
+            var lines = Lines(60);
+            Assert.Contains("Api > Count of documents in operation: 2", lines);
+            Assert.Contains("Api > Found PDF file: " + Path.Combine(dir, "1col.pdf"), lines);
+        }
+
+        [Fact]
+        public void Sample61AppendsThreePages()
+        {
+            Assert.Contains("Api > Number of pages in the pdf = 4", Lines(61, "sample61.pdf"));
+            Assert.Equal(4, Pages("sample61.pdf"));
+        }
+
+        [Fact]
+        public void Sample69BurnsTheAnnotationIntoTheTiff()
+        {
+            Lines(69, "SAMPLE69.TIF");
+            using (var tif = new System.Drawing.Bitmap(Path.Combine(dir, "SAMPLE69.TIF")))
+            {
+                // The page is blank where the annotation's box lies, (330,430)-(560,480) pt at 200 dpi:
+                // its outline and text are there now (in black: the recognized image is B/W).
+                int ink = 0;
+                for (int x = 917; x < 1555; x += 2) for (int y = 867; y < 1006; y += 2) if (tif.GetPixel(x, y).R < 128) ink++;
+                Assert.True(ink > 500, ink.ToString());
+            }
+        }
+
+        static string Copy(string from, string to) { File.Copy(Path.Combine(dir, from), Path.Combine(dir, to), true); return Path.Combine(dir, to); }
+
+        [Fact]
+        public void DeleteAndAppendPageGiveTheirPageCounts()
+        {
+            using (var m = RecPDF.Initialize())
+            using (var target = m.OpenDocument(Copy("formtxiC.pdf", "rules_del.pdf")))
+            using (var source = m.OpenDocument(Path.Combine(dir, "Sample74.pdf")))
+            using (var op = m.CreateOperation(new[] { target, source }))
+            {
+                op.DeletePage(target, new[] { UIntPtr.Zero, new UIntPtr(3) });
+                Assert.Equal(4, target.PageCount); // nothing changes before Execute
+                op.Execute();
+                Assert.Equal(2, target.PageCount);
+                op.AppendPage(target, source, new[] { new UIntPtr(2), new UIntPtr(0) });
+                op.Execute();
+            }
+            Assert.Equal(4, Pages("rules_del.pdf"));
+        }
+
+        [Fact]
+        public void AMissingPdfOrPageRaisesRecAPIError()
+        {
+            using (var m = RecPDF.Initialize())
+            {
+                var e = Assert.Throws<RecAPIError>(() => m.OpenDocument(Path.Combine(dir, "no_such.pdf")));
+                Assert.Equal(RecPDFErrorType.FileError, e.ErrorType);
+                Assert.Equal("8004C104", e.ErrorCode.ToString("X"));
+                using (var d = m.OpenDocument(Path.Combine(dir, "1col.pdf")))
+                using (var op = m.CreateOperation(new[] { d }))
+                    Assert.Equal(RecPDFErrorType.PageError, Assert.Throws<RecAPIError>(() => op.DeletePage(d, new[] { new UIntPtr(1) })).ErrorType);
+            }
+        }
+    }
+}
