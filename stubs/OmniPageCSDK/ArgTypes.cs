@@ -50,7 +50,7 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     public enum IMG_ROTATE { ROT_AUTO = 0, ROT_NO = 1, ROT_RIGHT = 2, ROT_DOWN = 3, ROT_LEFT = 4, IMG_ROTATE180 = ROT_DOWN }
 
     /// <summary>Kernel.Img.Deskew.Mode values.</summary>
-    public enum IMG_DESKEW { DSK_AUTO = 0, DSK_NO = 1, DSK_SET = 2 }
+    public enum IMG_DESKEW { DSK_AUTO = 0, DSK_NO = 1, DSK_SET = 2, IMG_3D_DESKEW = 3 }
 
     /// <summary>Kernel.Img.Invert values.</summary>
     public enum IMG_INVERT { INV_NO = 0, INV_YES = 1, INV_AUTO = 2 }

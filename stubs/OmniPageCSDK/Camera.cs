@@ -2,18 +2,17 @@
 // the photo) is found, its four corners taken, and the quadrangle mapped back to a rectangle.
 using System;
 using System.Drawing;
-using System.Drawing.Imaging;
-using System.Runtime.InteropServices;
+using Galtarix.OmniPageCSDK.ArgTypes;
 
 namespace Galtarix.OmniPageCSDK.Objects
 {
     internal static class CameraDeskew
     {
-        // Returns the straightened page, or null when no page stands out from its background.
-        internal static Bitmap Straighten(Bitmap src)
+        // Returns the straightened page (gray), or null when no page stands out from its background.
+        internal static Raster Straighten(Raster src)
         {
             var ink = new InkMap(src);
-            int w = ink.W, h = ink.H, thr = Otsu(ink.Gray);
+            int w = ink.W, h = ink.H, thr = src.AutoThreshold();
             // Corners of the bright page: the extremes of x+y and x-y over its pixels.
             var c = new PointF[4]; var best = new double[] { double.MaxValue, double.MinValue, double.MinValue, double.MaxValue };
             long bright = 0;
@@ -32,21 +31,14 @@ namespace Galtarix.OmniPageCSDK.Objects
             int ow = (int)((Dist(c[0], c[1]) + Dist(c[3], c[2])) / 2), oh = (int)((Dist(c[0], c[3]) + Dist(c[1], c[2])) / 2);
             if (ow < 10 || oh < 10) return null;
             var H = Homography(new[] { new PointF(0, 0), new PointF(ow - 1, 0), new PointF(ow - 1, oh - 1), new PointF(0, oh - 1) }, c);
-            var dst = new Bitmap(ow, oh, PixelFormat.Format24bppRgb);
-            dst.SetResolution(src.HorizontalResolution, src.VerticalResolution);
-            var d = dst.LockBits(new Rectangle(0, 0, ow, oh), ImageLockMode.WriteOnly, PixelFormat.Format24bppRgb);
-            var row = new byte[d.Stride];
+            var dst = new Raster(ow, oh, 8, src.DpiX, src.DpiY);
             for (int y = 0; y < oh; y++)
-            {
                 for (int x = 0; x < ow; x++)
                 {
                     double z = H[6] * x + H[7] * y + 1, sx = (H[0] * x + H[1] * y + H[2]) / z, sy = (H[3] * x + H[4] * y + H[5]) / z;
-                    byte v = Sample(ink, sx, sy);
-                    row[3 * x] = row[3 * x + 1] = row[3 * x + 2] = v;
+                    int i = 3 * (y * ow + x);
+                    dst.Px[i] = dst.Px[i + 1] = dst.Px[i + 2] = Sample(ink, sx, sy);
                 }
-                Marshal.Copy(row, 0, d.Scan0 + y * d.Stride, d.Stride);
-            }
-            dst.UnlockBits(d);
             return dst;
         }
 
@@ -59,23 +51,6 @@ namespace Galtarix.OmniPageCSDK.Objects
             double v = m.Gray[y0 * m.W + x0] * (1 - fx) * (1 - fy) + m.Gray[y0 * m.W + x0 + 1] * fx * (1 - fy)
                      + m.Gray[(y0 + 1) * m.W + x0] * (1 - fx) * fy + m.Gray[(y0 + 1) * m.W + x0 + 1] * fx * fy;
             return (byte)v;
-        }
-
-        // Otsu's threshold of a gray histogram.
-        internal static int Otsu(byte[] gray)
-        {
-            var hist = new long[256]; foreach (var g in gray) hist[g]++;
-            double total = gray.Length, sumAll = 0; for (int i = 0; i < 256; i++) sumAll += i * hist[i];
-            double sumB = 0, wB = 0, bestVar = -1; int best = 128;
-            for (int t = 0; t < 256; t++)
-            {
-                wB += hist[t]; if (wB == 0) continue;
-                double wF = total - wB; if (wF == 0) break;
-                sumB += t * hist[t];
-                double mB = sumB / wB, mF = (sumAll - sumB) / wF, v = wB * wF * (mB - mF) * (mB - mF);
-                if (v > bestVar) { bestVar = v; best = t; }
-            }
-            return best;
         }
 
         // The projective map (h0..h7, h8 = 1) that takes each `from` point to its `to` point.
@@ -101,6 +76,21 @@ namespace Galtarix.OmniPageCSDK.Objects
             }
             var h = new double[8]; for (int i = 0; i < 8; i++) h[i] = a[i, 8] / a[i, i];
             return h;
+        }
+    }
+}
+
+namespace Galtarix.OmniPageCSDK.Objects
+{
+    public partial class Page
+    {
+        /// <summary>Straightens a photographed page (see CameraDeskew); a black-and-white current
+        /// image stays black and white. A page that doesn't stand out is left as it is.</summary>
+        public void Deskew3D()
+        {
+            var r = CameraDeskew.Straighten(Original);
+            if (r == null) return;
+            Current = Current.Bpp == 1 ? r.ToBW(r.AutoThreshold()) : r;
         }
     }
 }

@@ -60,6 +60,7 @@ namespace Galtarix.OmniPageCSDK.Objects
             var rotation = Settings.ImageRotation;
             if (rotation != IMG_ROTATE.ROT_AUTO && rotation != IMG_ROTATE.ROT_NO) Rotate(rotation);
             if (Settings.ImageDeskew == IMG_DESKEW.DSK_AUTO) Deskew(50);
+            if (Settings.ImageDeskew == IMG_DESKEW.IMG_3D_DESKEW) Deskew3D();
         }
 
         /// <summary>Removes dark specks of at most a square of 1/100 inch (9 pixels at 300 dpi).</summary>

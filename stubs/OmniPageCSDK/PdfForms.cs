@@ -1,0 +1,59 @@
+// Stands in for the recognition engine's PDF form data extraction: the rules file is a PDF form
+// whose fields (names and boxes, as PDFsharp reads them) say where each value sits on the page.
+using System.Collections.Generic;
+using System.Drawing;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.Advanced;
+using PdfSharp.Pdf.IO;
+
+namespace Galtarix.OmniPageCSDK.Objects
+{
+    internal static class PdfFormRules
+    {
+        internal struct FieldBox { public string Name; public int Page; public RectangleF Box; }   // Box: 0..1 of the page, top left origin
+
+        internal static List<FieldBox> Read(string path)
+        {
+            var res = new List<FieldBox>();
+            using (var doc = PdfReader.Open(path, PdfDocumentOpenMode.Import))
+            {
+                var fields = doc.Internals.Catalog.Elements.GetDictionary("/AcroForm")?.Elements.GetArray("/Fields");
+                for (int i = 0; fields != null && i < fields.Elements.Count; i++) Add(doc, fields.Elements.GetDictionary(i), "", res);
+            }
+            return res;
+        }
+
+        // A field's widgets may sit in its kids; a kid's name adds to its parent's with a dot.
+        static void Add(PdfDocument doc, PdfDictionary f, string parent, List<FieldBox> res)
+        {
+            string name = f.Elements.GetString("/T");
+            name = parent.Length == 0 ? name : name.Length == 0 ? parent : parent + "." + name;
+            var kids = f.Elements.GetArray("/Kids");
+            if (kids != null) { for (int i = 0; i < kids.Elements.Count; i++) Add(doc, kids.Elements.GetDictionary(i), name, res); return; }
+            if (!f.Elements.ContainsKey("/Rect")) return;
+            var r = f.Elements.GetRectangle("/Rect");
+            int page = 0;
+            var pref = f.Elements.GetReference("/P");
+            for (int i = 0; pref != null && i < doc.PageCount; i++) if (doc.Pages[i].Reference == pref) page = i;
+            var media = doc.Pages[page].MediaBox;
+            double w = media.Width, h = media.Height;
+            res.Add(new FieldBox
+            {
+                Name = name, Page = page,
+                Box = new RectangleF((float)((r.X1 - media.X1) / w), (float)((media.Y2 - r.Y2) / h), (float)((r.X2 - r.X1) / w), (float)((r.Y2 - r.Y1) / h)),
+            });
+        }
+
+        // Page numbers (1-based) that a selection like "3-4" or "1,3-5" names; empty means all.
+        internal static bool Selected(string sel, int page)
+        {
+            if (string.IsNullOrWhiteSpace(sel)) return true;
+            foreach (var part in sel.Split(','))
+            {
+                var ab = part.Split('-');
+                if (int.TryParse(ab[0], out int a) && int.TryParse(ab[ab.Length - 1], out int b) && page >= a && page <= b) return true;
+            }
+            return false;
+        }
+    }
+}
