@@ -76,13 +76,9 @@ namespace Galtarix.OmniPageCSDK.Objects
             using (var doc = OpenOrNew(path, true))
             using (var bmp = ImageIO.ToBitmap(r))
             {
-                var added = PdfIO.AddImagePage(doc, bmp, PdfInput.Stream(r), PdfText.Words(page), opt);
-                if (pageIndex >= 0 && pageIndex < doc.PageCount - 1)
-                {
-                    doc.Pages.Remove(added);
-                    doc.Pages.RemoveAt(pageIndex);
-                    doc.Pages.Insert(pageIndex, added);
-                }
+                bool replace = pageIndex >= 0 && pageIndex < doc.PageCount;
+                PdfIO.AddImagePage(doc, bmp, PdfInput.Stream(r), PdfText.Words(page), opt, pageIndex);
+                if (replace) doc.Pages.RemoveAt(pageIndex + 1);
                 PdfIO.Save(doc, path, opt.Fast);
             }
         }

@@ -228,12 +228,12 @@ namespace Galtarix.OmniPageCSDK
         }
 
         /// <summary>Adds a page the size of the image (at its resolution) holding the image and,
-        /// where given, the words as an invisible text layer.</summary>
-        internal static PdfPage AddImagePage(PdfDocument doc, Bitmap bmp, byte[] jpeg, IList<PdfWord> words, ImageOptions opt = null)
+        /// where given, the words as an invisible text layer; last, or at <paramref name="at"/>.</summary>
+        internal static PdfPage AddImagePage(PdfDocument doc, Bitmap bmp, byte[] jpeg, IList<PdfWord> words, ImageOptions opt = null, int at = -1)
         {
             opt = opt ?? new ImageOptions();
             float dx = bmp.HorizontalResolution > 1 ? bmp.HorizontalResolution : 300, dy = bmp.VerticalResolution > 1 ? bmp.VerticalResolution : 300;
-            var page = doc.AddPage();
+            var page = at < 0 || at >= doc.PageCount ? doc.AddPage() : doc.InsertPage(at);
             page.Width = XUnit.FromPoint(bmp.Width * 72.0 / dx);
             page.Height = XUnit.FromPoint(bmp.Height * 72.0 / dy);
             string w = Num(page.Width.Point), h = Num(page.Height.Point);
