@@ -12,3 +12,18 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
 
     public struct CELL_INFO { public RECT rect; }
 }
+
+namespace Galtarix.OmniPageCSDK.ArgTypes
+{
+    /// <summary>Which zones auto-zoning keeps, and whether a page is a form's master (PD_THIS_PROCESS).</summary>
+    public enum PAGEDESCRIPTION { PD_ALL_PAGES, PD_THIS_PROCESS, PD_IGNORE_ALL_BUT_TABLE }
+
+    public static partial class RelatedAPI
+    {
+        public const string EngineModulesInfo = " Engine.ModulesInfo", BarTypesCurrent = " BarTypes.Current",
+            BarTypesGetName = " BarTypes.GetName", PageLoadZones = " Page.LoadZones", PageRecognize = " Page.Recognize",
+            SettingCollectionDefaultRecognitionModule = " SettingCollection.DefaultRecognitionModule",
+            SettingCollectionDTXTOutputformat = " SettingCollection.DTXTOutputformat",
+            SettingCollectionProcessPDFFormPages = " SettingCollection.ProcessPDFFormPages";
+    }
+}

@@ -14,6 +14,8 @@ namespace Galtarix.OmniPageCSDK.Objects
             [KRECMODULES.REC_IMAGECONVERT] = 1,
             // issue 7: barcodes (ZXing.Net), OMR, handprint and MICR (tesseract), classifier.
             [KRECMODULES.REC_BAR] = 1, [KRECMODULES.REC_OMR] = 1, [KRECMODULES.REC_HNR] = 1, [KRECMODULES.REC_RER] = 1, [KRECMODULES.REC_MAT] = 1, [KRECMODULES.REC_DC] = 1,
+            // The slot (int)RECOGNITIONMODULE.RM_MAT names: printed text as tesseract reads it.
+            [KRECMODULES.REC_FRX] = 1,
         };
 
         /// <summary>The status of the last call.</summary>

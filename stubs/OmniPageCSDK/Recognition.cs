@@ -47,6 +47,7 @@ namespace Galtarix.OmniPageCSDK.Objects
                     var letters = new List<LETTER>();
                     bool handled = false;
                     if (Special(rm, fm)) RecognizeSpecialZone(z, i, letters, ref handled);
+                    if (z.type == ZONETYPE.WT_TABLE && !handled) { RecognizeTable(z, i, bmp, letters); handled = true; }
                     if (!handled)
                     {
                         var r = z.rectBBox;

@@ -2,6 +2,8 @@
 // ruling lines of ink (rows or columns of pixels that are ink across most of the table).
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
+using Galtarix.OmniPageCSDK.ArgTypes;
 
 namespace Galtarix.OmniPageCSDK.Objects
 {
@@ -28,6 +30,9 @@ namespace Galtarix.OmniPageCSDK.Objects
         // A block is a table when ruling lines run along it both ways (at least two each way).
         internal static bool IsTable(InkMap ink, Rectangle b) =>
             b.Width > 40 && b.Height > 40 && Lines(ink, b, true) >= 2 && Lines(ink, b, false) >= 2;
+
+        // A table of more than one cell (a framed box alone is no table).
+        internal static bool IsGrid(InkMap ink, Rectangle b) => IsTable(ink, b) && Lines(ink, b, true) + Lines(ink, b, false) > 4;
 
         static int Lines(InkMap ink, Rectangle t, bool horizontal)
         {
@@ -58,5 +63,60 @@ namespace Galtarix.OmniPageCSDK.Objects
                     cells.Add(Rectangle.FromLTRB(cols[c], rows[r], cols[c + 1], rows[r + 1]));
             return cells;
         }
+    }
+}
+
+namespace Galtarix.OmniPageCSDK.Objects
+{
+    public partial class Page
+    {
+        internal static Rectangle Box(RECT r) => Rectangle.FromLTRB(r.left, r.top, r.right, r.bottom);
+        internal static RECT Rect(Rectangle r) => new RECT { left = r.Left, top = r.Top, right = r.Right, bottom = r.Bottom };
+
+        // After auto-zoning: blocks ruled as a grid are tables; PD_IGNORE_ALL_BUT_TABLE keeps only them.
+        void TypeTables()
+        {
+            var ink = new InkMap(Get(IMAGEINDEX.II_OCR));
+            for (int i = 0; i < OcrZoneList.Count; i++)
+            {
+                var z = OcrZoneList[i];
+                if (TableGrid.IsGrid(ink, Box(z.rectBBox))) { z.type = ZONETYPE.WT_TABLE; OcrZoneList[i] = z; }
+            }
+            if (Settings.PageDescription == PAGEDESCRIPTION.PD_IGNORE_ALL_BUT_TABLE) OcrZoneList.RemoveAll(z => z.type != ZONETYPE.WT_TABLE);
+        }
+
+        // A table zone is read cell by cell; each letter carries its cell's number.
+        void RecognizeTable(ZONE zone, int index, System.Drawing.Bitmap bmp, List<LETTER> letters)
+        {
+            var cells = TableGrid.Cells(new InkMap(Get(IMAGEINDEX.II_OCR)), Box(zone.rectBBox));
+            for (int c = 0; c < cells.Count; c++)
+                foreach (var l in TesseractOcr.Read(bmp, Rectangle.Inflate(cells[c], -4, -4), Settings.TesseractLanguages(), Settings.Whitelist(zone.filter), index))
+                    letters.Add(new LETTER { code = l.code, left = l.left, top = l.top, width = l.width, height = l.height, zone = l.zone, makeup = l.makeup, confidence = l.confidence, info = l.info, cellNum = c });
+        }
+    }
+
+    public partial class InputZone
+    {
+        InkMap Ink => new InkMap(Page.Get(IMAGEINDEX.II_OCR));
+        Rectangle Area => Page.Box(List[At].rectBBox);
+
+        /// <summary>Finds the zone's table structure; a zone ruled as a grid becomes WT_TABLE.</summary>
+        public void LocateTable(bool keep)
+        {
+            var z = List[At];
+            if (TableGrid.IsTable(Ink, Area)) { z.type = ZONETYPE.WT_TABLE; List[At] = z; }
+        }
+
+        public int[] GetHorizontalTableSplitters(IMAGEINDEX index) => TableGrid.Splitters(Ink, Area, true);
+
+        public int[] GetVerticalTableSplitters(IMAGEINDEX index) => TableGrid.Splitters(Ink, Area, false);
+
+        /// <summary>The cells row by row, left to right; LETTER.cellNum counts them from 0.</summary>
+        public CELL_INFO[] GetTableCells(IMAGEINDEX index) => TableGrid.Cells(Ink, Area).Select(c => new CELL_INFO { rect = Page.Rect(c) }).ToArray();
+    }
+
+    public partial class SettingCollection
+    {
+        public PAGEDESCRIPTION PageDescription { get; set; }
     }
 }

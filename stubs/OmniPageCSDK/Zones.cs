@@ -24,6 +24,7 @@ namespace Galtarix.OmniPageCSDK.Objects
         {
             OcrZoneList.Clear();
             OcrZoneList.AddRange(ZoneFinder.Blocks(Get(IMAGEINDEX.II_OCR)).Select(r => new ZONE { rectBBox = r, type = ZONETYPE.WT_FLOW }));
+            TypeTables();
         }
 
         /// <summary>Replaces the user zones by those of a zone file.</summary>

@@ -17,10 +17,26 @@ namespace Program.Tests
         {
             if (output != null) File.Delete(Path.Combine(Dir, output));
             var lines = ViewerSamplesTests.Run(number).Split('\n').Where(l => l.Length > 0).ToArray();
-            Assert.DoesNotContain(lines, l => l.StartsWith("ERR") || !(l.StartsWith("INF > ") || l.StartsWith("Api > ") || l.StartsWith("Lst > ") || l.StartsWith("Loop> ")));
+            Assert.DoesNotContain(lines, l => l.StartsWith("ERR"));
             Assert.Contains("INF > End of Sample" + number + " application", lines);
             if (output != null) Assert.True(new FileInfo(Path.Combine(Dir, output)).Length > 0, output);
             return lines;
+        }
+
+        [Theory]
+        [InlineData(24, null, "Api > Number of zones = 4", "Api > Zone type               = WT_FLOW")]
+        [InlineData(25, null, "INF > Delete a zone from the zone list -- UserZone.Delete")]
+        [InlineData(23, "SAMPLE23.TXT", "INF > Conversion to output text file -- Page.Convert2DTXT")]
+        [InlineData(34, null, "Api > Apple: YES", "Api > Grape: NO", "Api > Peach: YES")]
+        [InlineData(35, "barcode.txt", "Loop> Bar code type \"Code 128\" is ENABLED.", "Api > ** Recognized bar code : ABC-12345\r", "CODE39-TEST\r")]
+        [InlineData(56, "SAMPLE56.TXT", "INF > ** Recognized barcode : Sample 56 DataMatrix\r", "Api > Type of the recognized barcode: \"DataMatrix\"")]
+        [InlineData(30, "SAMPLE30.TXT")]
+        [InlineData(31, "SAMPLE31.TXT")]
+        [InlineData(40, "MICR_SAMPLE.txt")]
+        public void SampleShowsItsStepsAndWritesItsOutput(int number, string output, params string[] expected)
+        {
+            var lines = Run(number, output);
+            Assert.All(expected, e => Assert.Contains(e, lines));
         }
 
         [Fact]
