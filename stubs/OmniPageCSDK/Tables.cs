@@ -13,6 +13,7 @@ namespace Galtarix.OmniPageCSDK.Objects
         // own edges added where no line runs along them.
         internal static List<int> Borders(InkMap ink, Rectangle t, bool horizontal)
         {
+            t = ink.InkBounds(t);
             var lines = new List<int>();
             int n = horizontal ? t.Height : t.Width, from = -1;
             for (int i = 0; i <= n; i++)
