@@ -33,6 +33,11 @@ namespace Program.Tests
         [InlineData(30, "SAMPLE30.TXT")]
         [InlineData(31, "SAMPLE31.TXT")]
         [InlineData(40, "MICR_SAMPLE.txt")]
+        [InlineData(49, null, "Lst > Type = WT_TABLE, Position = (l=191, t=251, r=1510, b=910), Rows = 4, Columns = 3", "Lst > Cell5: Position = (l=633, t=420, r=1066, b=580), Text = 120")]
+        [InlineData(12, "Form01.tem", "Api > The content of OCR zone 2 is: 'Springfield'.")]
+        [InlineData(41, "3D-DeskewOut.txt")]
+        [InlineData(52, "SAMPLE52.TIF")]
+        [InlineData(64, null, "INF >  Best matching template: FormTemplate.ftl/Dependent Enrollment Form", "INF >   Relationship: Son")]
         public void SampleShowsItsStepsAndWritesItsOutput(int number, string output, params string[] expected)
         {
             var lines = Run(number, output);
