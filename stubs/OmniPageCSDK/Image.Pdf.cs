@@ -30,6 +30,9 @@ namespace Galtarix.OmniPageCSDK.Objects
 
     internal static class PdfOut
     {
+        internal static bool IsPdf(DTXTOUTPUTFORMATS f) =>
+            f == DTXTOUTPUTFORMATS.DTXT_PDFIOT || f == DTXTOUTPUTFORMATS.DTXT_IOTPDF || f == DTXTOUTPUTFORMATS.DTXT_IOTPDF_MRC;
+
         /// <summary>JPEG quality for Kernel.Imf.CompressionLevel: a higher level compresses more.</summary>
         internal static int Quality(SettingCollection s) => Math.Max(10, Math.Min(95, 100 - 15 * s.KernelTree.Imf.CompressionLevel));
 
@@ -84,9 +87,53 @@ namespace Galtarix.OmniPageCSDK.Objects
         }
     }
 
-    /// <summary>The page's recognized letters as words with boxes, for the text layer.</summary>
+    /// <summary>The page's recognized letters as words (ended by the letters' makeup) with the
+    /// union of their boxes, for the text layer.</summary>
     internal static class PdfText
     {
-        internal static List<PdfWord> Words(Page page) => new List<PdfWord>();
+        internal static List<PdfWord> Words(Page page)
+        {
+            var words = new List<PdfWord>();
+            var sb = new System.Text.StringBuilder();
+            var box = Rectangle.Empty;
+            foreach (var l in page.Letters)
+            {
+                var r = new Rectangle(l.left, l.top, l.width, l.height);
+                if (!char.IsWhiteSpace(l.code)) { sb.Append(l.code); box = box.IsEmpty ? r : Rectangle.Union(box, r); }
+                if (l.makeup == 0 && !char.IsWhiteSpace(l.code) || sb.Length == 0) continue;
+                words.Add(new PdfWord { Text = sb.ToString(), Box = box });
+                sb.Clear();
+                box = Rectangle.Empty;
+            }
+            if (sb.Length > 0) words.Add(new PdfWord { Text = sb.ToString(), Box = box });
+            return words;
+        }
+    }
+
+    public partial class Page
+    {
+        /// <summary>The PDF direct-text formats: the page image with the recognized words as
+        /// invisible text; MRC as a half-resolution JPEG background under a 1-bit text mask. The
+        /// image is the original one where it has the current image's size (its colours kept),
+        /// else the current one.</summary>
+        partial void WriteSpecialDTXT(string path, DTXTOUTPUTFORMATS format, bool append, ref bool handled)
+        {
+            if (!PdfOut.IsPdf(format)) return;
+            var index = Original.W == Current.W && Original.H == Current.H ? IMAGEINDEX.II_ORIGINAL : IMAGEINDEX.II_CURRENT;
+            PdfOut.Write(this, index, path, append, true, PdfOut.Options(Settings, format == DTXTOUTPUTFORMATS.DTXT_IOTPDF_MRC));
+            handled = true;
+        }
+    }
+
+    public partial class Image
+    {
+        /// <summary>Writes the page's direct text (Page.Convert2DTXT) over this image where the
+        /// format is a PDF one; other formats do not hold an image.</summary>
+        public void Convert2DTXT(string path)
+        {
+            var format = page.Settings.DTXTOutputformat;
+            if (PdfOut.IsPdf(format)) PdfOut.Write(page, index, path, false, true, PdfOut.Options(page.Settings, format == DTXTOUTPUTFORMATS.DTXT_IOTPDF_MRC));
+            else page.Convert2DTXT(path);
+        }
     }
 }
