@@ -279,7 +279,7 @@ namespace Galtarix.OmniPageCSDK
 
         /// <summary>An image XObject: the given JPEG stream as is; a B/W image as 1-bit Flate;
         /// gray or colour as JPEG at the given quality, else as 8-bit Flate. A mask keeps the
-        /// dark pixels only (painted in the current colour).</summary>
+        /// near-black pixels only (the text, painted in the current colour).</summary>
         static PdfDictionary ImageXObject(PdfDocument doc, Bitmap bmp, byte[] jpeg, int? quality, bool fast, bool mask)
         {
             var x = new PdfDictionary(doc);
@@ -319,7 +319,7 @@ namespace Galtarix.OmniPageCSDK
                     for (int i = 0; i < w; i++)
                     {
                         byte b = row[3 * i], g = row[3 * i + 1], r = row[3 * i + 2];
-                        if (bw) { if ((r * 30 + g * 59 + b * 11) / 100 >= 128 != mask) data[y * stride + i / 8] |= (byte)(0x80 >> (i & 7)); }
+                        if (bw) { if ((r * 30 + g * 59 + b * 11) / 100 >= (mask ? 64 : 128) != mask) data[y * stride + i / 8] |= (byte)(0x80 >> (i & 7)); }
                         else if (gray) data[y * stride + i] = g;
                         else { data[y * stride + 3 * i] = r; data[y * stride + 3 * i + 1] = g; data[y * stride + 3 * i + 2] = b; }
                     }
