@@ -86,6 +86,75 @@ namespace Program.Tests
             }
         }
 
+        [Fact]
+        public void Sample62AppendsTwoScannedPagesAndMergesTheTextOfTheLast()
+        {
+            Lines(62, "sample62.pdf");
+            Assert.Equal(3, Pages("sample62.pdf"));
+            Assert.Contains("PAGE TWO", Text("sample62.pdf", 2));
+            Assert.DoesNotContain("PAGE", Text("sample62.pdf", 1));
+        }
+
+        [Fact]
+        public void Sample63MakesTheImageOnlyPdfSearchable()
+        {
+            Lines(63, "sample63.pdf");
+            Assert.Equal(1, Pages("sample63.pdf"));
+            Assert.Contains("committee", Text("sample63.pdf", 0));
+        }
+
+        [Fact]
+        public void Sample66WritesBothSearchablePages()
+        {
+            Lines(66, "SAMPLE66_ROT_PAGE.PDF", "SAMPLE66_ROT_TEXT.PDF");
+            foreach (var f in new[] { "SAMPLE66_ROT_PAGE.PDF", "SAMPLE66_ROT_TEXT.PDF" })
+            {
+                Assert.Equal(1, Pages(f));
+                Assert.Contains("valley", Text(f, 0));
+            }
+        }
+
+        [Fact]
+        public void Sample67KeepsTheOriginalJpegStream()
+        {
+            Lines(67, "SAMPLE67_ROT_PAGE.PDF", "SAMPLE67_ROT_TEXT.PDF");
+            using (var d = PdfReader.Open(Path.Combine(dir, "SAMPLE67_ROT_TEXT.PDF"), PdfDocumentOpenMode.Import))
+            {
+                var xo = d.Pages[0].Resources.Elements.GetDictionary("/XObject");
+                var img = xo.Elements.GetDictionary(xo.Elements.Keys.Single());
+                Assert.Equal(File.ReadAllBytes(Path.Combine(dir, "phone_mag_imageparts_galaxys2_bg0001.jpg")), img.Stream.Value);
+            }
+            Assert.NotEmpty(Text("SAMPLE67_ROT_TEXT.PDF", 0).Trim());
+        }
+
+        [Fact]
+        public void Sample68WritesEachLevelAndTradeOff()
+        {
+            var names = from t in new[] { "Fast", "Advanced" } from l in new[] { 2, 4 } from e in new[] { ".jpg", ".jp2", ".pdf", "_mrc.pdf" }
+                        select "Sample68_" + t + "_Level_" + l + e;
+            Lines(68, names.ToArray());
+            Assert.All(names, n => Assert.True(File.Exists(Path.Combine(dir, n)), n));
+            Assert.True(new FileInfo(Path.Combine(dir, "Sample68_Fast_Level_4.jpg")).Length < new FileInfo(Path.Combine(dir, "Sample68_Fast_Level_2.jpg")).Length);
+            Assert.Contains("GARDEN", Text("Sample68_Advanced_Level_4_mrc.pdf", 0));
+        }
+
+        [Fact]
+        public void MergeTextCanBeFoundInTheWrittenPdf()
+        {
+            string pdf = Copy("Sample74.pdf", "rules_merge.pdf");
+            using (var page = new Galtarix.OmniPageCSDK.Objects.Page(Path.Combine(dir, "Sample74.pdf"), 1, null))
+            using (var m = RecPDF.Initialize())
+            using (var d = m.OpenDocument(pdf))
+            using (var op = m.CreateOperation(new[] { d }))
+            {
+                page.Recognize();
+                op.MergeText(d, 1, new[] { page.Handle });
+                op.Execute();
+            }
+            Assert.Contains("Storm", Text("rules_merge.pdf", 1));
+            Assert.Equal("", Text("rules_merge.pdf", 0));
+        }
+
         static string Copy(string from, string to) { File.Copy(Path.Combine(dir, from), Path.Combine(dir, to), true); return Path.Combine(dir, to); }
 
         [Fact]
