@@ -8,6 +8,16 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     /// <summary>Kernel.Imf.CompressionTradeOff values (005's CompressionTradeOffEnum).</summary>
     public enum COMPRESSION_TRADEOFF { ADVANCED = 0, FAST = 1 }
 
+    /// <summary>Formatter.df.mode flags (005's modeEnum): style (3), headers and footers (4) and
+    /// heading (32) consolidation; essay mode is the three together (39).</summary>
+    [System.Flags]
+    public enum DocFormatter_Mode
+    {
+        DF_STYLES_ALL = 3, DF_HEADERSFOOTERS = 4, DF_HEADINGCONSOLIDATION = 32, DF_ESSAYMODE = 39,
+        DF_ESSAYMODE_STYLECONSOLIDATION = DF_STYLES_ALL, DF_ESSAYMODE_HEADERSFOOTERS = DF_HEADERSFOOTERS,
+        DF_ESSAYMODE_HEADINGCONSOLIDATION = DF_HEADINGCONSOLIDATION,
+    }
+
     /// <summary>The module-init warning under the name samples 60-65 give it.</summary>
     public static partial class RecAPIErrors
     {
