@@ -23,7 +23,6 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
         public const string EngineModulesInfo = " Engine.ModulesInfo", BarTypesCurrent = " BarTypes.Current",
             BarTypesGetName = " BarTypes.GetName", PageLoadZones = " Page.LoadZones", PageRecognize = " Page.Recognize",
             SettingCollectionDefaultRecognitionModule = " SettingCollection.DefaultRecognitionModule",
-            SettingCollectionDTXTOutputformat = " SettingCollection.DTXTOutputformat",
             SettingCollectionProcessPDFFormPages = " SettingCollection.ProcessPDFFormPages";
     }
 }

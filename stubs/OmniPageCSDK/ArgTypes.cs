@@ -3,7 +3,11 @@
 // 005's settings tree, its values are that node's values, so a cast carries the setting over.
 namespace Galtarix.OmniPageCSDK.ArgTypes
 {
-    public struct RECT { public int left, top, right, bottom; }
+    public struct RECT
+    {
+        public int left, top, right, bottom;
+        public RECT(int left, int top, int right, int bottom) { this.left = left; this.top = top; this.right = right; this.bottom = bottom; }
+    }
 
     public struct SIZE { public int cx, cy; }
 

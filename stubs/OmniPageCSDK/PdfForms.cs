@@ -1,7 +1,11 @@
 // Stands in for the recognition engine's PDF form data extraction: the rules file is a PDF form
-// whose fields (names and boxes, as PDFsharp reads them) say where each value sits on the page.
+// whose fields (names and boxes, as PDFsharp reads them) say where each value sits on the page. Each
+// selected page of each input has those boxes read by tesseract and becomes one row of a CSV file.
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.Advanced;
 using PdfSharp.Pdf.IO;
@@ -55,5 +59,40 @@ namespace Galtarix.OmniPageCSDK.Objects
             }
             return false;
         }
+    }
+}
+
+namespace Galtarix.OmniPageCSDK.Objects
+{
+    public partial class SettingCollection
+    {
+        /// <summary>Writes <paramref name="csvFile"/>: a head row (file, page, the rules' field names),
+        /// then one row per selected page (1-based numbers, e.g. "3-4"; empty: all) of each image.</summary>
+        public void ProcessPDFFormPages(string csvFile, string[] images, string rulesFile, string pageSelection)
+        {
+            string rules = ImageIO.Find(rulesFile);
+            if (!File.Exists(rules)) throw new CSDKException((int)global::RECERR.FILE_NOTFOUND_ERR, rulesFile);
+            var fields = PdfFormRules.Read(rules);
+            var csv = new StringBuilder(Row(new[] { "File", "Page" }.Concat(fields.Select(f => f.Name))));
+            foreach (string image in images)
+                for (int p = 0, n = ImageIO.PageCount(image); p < n; p++)
+                {
+                    if (!PdfFormRules.Selected(pageSelection, p + 1)) continue;
+                    using (var page = new Page(image, p, this))
+                    using (var bmp = ImageIO.ToBitmap(page.Get(ArgTypes.IMAGEINDEX.II_OCR)))
+                    {
+                        var values = fields.Select(f =>
+                        {
+                            var box = Rectangle.Inflate(Rectangle.Round(new RectangleF(f.Box.X * bmp.Width, f.Box.Y * bmp.Height, f.Box.Width * bmp.Width, f.Box.Height * bmp.Height)), -8, -8);
+                            return DirectText.Text(TesseractOcr.Read(bmp, box, TesseractLanguages(), null, 0)).Trim();
+                        });
+                        csv.Append(Row(new[] { Path.GetFileName(image), (p + 1).ToString() }.Concat(values)));
+                    }
+                }
+            File.WriteAllText(csvFile, csv.ToString(), Encoding.UTF8);
+        }
+
+        static string Row(IEnumerable<string> cells) =>
+            string.Join(",", cells.Select(c => c.IndexOfAny(new[] { ',', '"', '\n', '\r' }) < 0 ? c : "\"" + c.Replace("\"", "\"\"") + "\"")) + "\r\n";
     }
 }

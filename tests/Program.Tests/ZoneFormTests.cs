@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using CSClassSamples;
+using Galtarix.OmniPageCSDK.ArgTypes;
 using Galtarix.OmniPageCSDK.Objects;
 using Xunit;
 
@@ -37,6 +38,8 @@ namespace Program.Tests
         [InlineData(12, "Form01.tem", "Api > The content of OCR zone 2 is: 'Springfield'.")]
         [InlineData(41, "3D-DeskewOut.txt")]
         [InlineData(52, "SAMPLE52.TIF")]
+        [InlineData(75, "newposa_red_006.Cleaned.tif", "INF > l:  145 t:  624 r:  788 b:  814")]
+        [InlineData(55, "SAMPLE55.CSV")]
         [InlineData(64, null, "INF >  Best matching template: FormTemplate.ftl/Dependent Enrollment Form", "INF >   Relationship: Son")]
         public void SampleShowsItsStepsAndWritesItsOutput(int number, string output, params string[] expected)
         {
@@ -63,6 +66,52 @@ namespace Program.Tests
                 Assert.Equal("Receipt", cls.Name);
                 project.ClassifyDocument(Path.Combine(Dir, "SAMPLE1.TIF"), 0, ref cls, ref confidence, ref added);
                 Assert.True(cls == null || confidence >= 50);
+            }
+        }
+    
+        static string Read(string image, string zones, SettingCollection settings)
+        {
+            using (var page = new Page(Path.Combine(Dir, image), 0, settings))
+            {
+                page.LoadZones(Path.Combine(Dir, zones));
+                page.Recognize();
+                return new string(page[IMAGEINDEX.II_CURRENT].GetLetters().Select(l => l.code).ToArray());
+            }
+        }
+
+        [Fact]
+        public void ZonesSavedAndLoadedAgainAreTheSameZones()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "issue7-zones.zon");
+            using (var page = new Page(Path.Combine(Dir, "MIXED.TIF"), 0, null))
+            using (var again = new Page(Path.Combine(Dir, "MIXED.TIF"), 0, null))
+            {
+                page.LocateZones();
+                page.OCRZones.CopyToUserZones();
+                var z = page.UserZones[1].GetZoneInfo(IMAGEINDEX.II_CURRENT);
+                z.fm = FILLINGMETHOD.FM_OMR; z.rm = RECOGNITIONMODULE.RM_OMR; z.filter = CHR_FILTER.FILTER_DIGIT | CHR_FILTER.FILTER_PLUS;
+                page.UserZones[1].Update(z, IMAGEINDEX.II_CURRENT);
+                page.SaveZones(file);
+                again.LoadZones(file);
+                Assert.Equal(page.UserZones.Select(u => u.GetZoneInfo(IMAGEINDEX.II_CURRENT)), again.UserZones.Select(u => u.GetZoneInfo(IMAGEINDEX.II_CURRENT)));
+            }
+        }
+
+        [Fact]
+        public void OmrReadsAFilledMarkAsOneAndAnEmptyOneAsZero()
+        {
+            using (var settings = new SettingCollection())
+                Assert.Equal("101", Read("MIXED.TIF", "MIX_OMR.ZON", settings));
+        }
+
+        [Fact]
+        public void ABarcodeOfATypeThatIsNotSetIsNotRead()
+        {
+            using (var settings = new SettingCollection())
+            {
+                Assert.Equal("ABC-12345CODE39-TEST", Read("MIXED.TIF", "MIX_BAR.ZON", settings));
+                settings.BarTypes.Current = new[] { BAR_TYPE.Code39 };
+                Assert.Equal("CODE39-TEST", Read("MIXED.TIF", "MIX_BAR.ZON", settings));
             }
         }
     }
