@@ -24,8 +24,12 @@ namespace Galtarix.OmniPageCSDK.Objects
             {
                 using (var bmp = ImageIO.ToBitmap(Get(IMAGEINDEX.II_OCR)))
                     foreach (var code in BarcodeReading.Read(bmp, box, Settings.BarTypes.Formats))
+                    {
+                        // A code is one word of its letters; codes are parted by a space.
+                        if (Letters.Count + letters.Count > 0) letters.Add(Letter(' ', code.Box, index, 0, false));
                         for (int i = 0; i < code.Text.Length; i++)
                             letters.Add(Letter(code.Text[i], code.Box, index, (uint)BarTypes.TypeOf(code.Format), i == code.Text.Length - 1));
+                    }
                 handled = true;
             }
         }
@@ -34,7 +38,7 @@ namespace Galtarix.OmniPageCSDK.Objects
         {
             code = c, left = (short)box.Left, top = (short)box.Top, width = (short)box.Width, height = (short)box.Height,
             zone = zone, info = info, confidence = 100,
-            makeup = last ? LETTERM.MK_ENDOFWORD | LETTERM.MK_ENDOFLINE : 0,
+            makeup = last ? LETTERM.MK_ENDOFWORD : 0,
         };
     }
 }

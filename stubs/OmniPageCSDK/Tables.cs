@@ -29,20 +29,21 @@ namespace Galtarix.OmniPageCSDK.Objects
         }
 
         // A block is a table when ruling lines run along it both ways (at least two each way).
+        // (Ruling lines are thin and the block mostly paper: a dark band is no table.)
         internal static bool IsTable(InkMap ink, Rectangle b) =>
-            b.Width > 40 && b.Height > 40 && Lines(ink, b, true) >= 2 && Lines(ink, b, false) >= 2;
+            b.Width > 40 && b.Height > 40 && ink.Ratio(b) < 0.4 && Lines(ink, b, true) >= 2 && Lines(ink, b, false) >= 2;
 
         // A table of more than one cell (a framed box alone is no table).
         internal static bool IsGrid(InkMap ink, Rectangle b) => IsTable(ink, b) && Lines(ink, b, true) + Lines(ink, b, false) > 4;
 
         static int Lines(InkMap ink, Rectangle t, bool horizontal)
         {
-            int n = 0; bool prev = false;
-            for (int i = 0; i < (horizontal ? t.Height : t.Width); i++)
+            int n = 0, run = 0;
+            for (int i = 0; i <= (horizontal ? t.Height : t.Width); i++)
             {
-                bool line = ink.Ratio(horizontal ? new Rectangle(t.Left, t.Top + i, t.Width, 1) : new Rectangle(t.Left + i, t.Top, 1, t.Height)) >= 0.8;
-                if (line && !prev) n++;
-                prev = line;
+                bool line = i < (horizontal ? t.Height : t.Width) && ink.Ratio(horizontal ? new Rectangle(t.Left, t.Top + i, t.Width, 1) : new Rectangle(t.Left + i, t.Top, 1, t.Height)) >= 0.8;
+                if (line) run++;
+                else { if (run > 0 && run <= 15) n++; run = 0; }
             }
             return n;
         }

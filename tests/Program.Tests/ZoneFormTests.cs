@@ -29,8 +29,8 @@ namespace Program.Tests
         [InlineData(25, null, "INF > Delete a zone from the zone list -- UserZone.Delete")]
         [InlineData(23, "SAMPLE23.TXT", "INF > Conversion to output text file -- Page.Convert2DTXT")]
         [InlineData(34, null, "Api > Apple: YES", "Api > Grape: NO", "Api > Peach: YES")]
-        [InlineData(35, "barcode.txt", "Loop> Bar code type \"Code 128\" is ENABLED.", "Api > ** Recognized bar code : ABC-12345\r", "CODE39-TEST\r")]
-        [InlineData(56, "SAMPLE56.TXT", "INF > ** Recognized barcode : Sample 56 DataMatrix\r", "Api > Type of the recognized barcode: \"DataMatrix\"")]
+        [InlineData(35, "barcode.txt", "Loop> Bar code type \"Code 128\" is ENABLED.", "Api > ** Recognized bar code : ABC-12345 CODE39-TEST **")]
+        [InlineData(56, "SAMPLE56.TXT", "INF > ** Recognized barcode : Sample 56 DataMatrix **", "Api > Type of the recognized barcode: \"DataMatrix\"")]
         [InlineData(30, "SAMPLE30.TXT")]
         [InlineData(31, "SAMPLE31.TXT")]
         [InlineData(40, "MICR_SAMPLE.txt")]
@@ -109,7 +109,7 @@ namespace Program.Tests
         {
             using (var settings = new SettingCollection())
             {
-                Assert.Equal("ABC-12345CODE39-TEST", Read("MIXED.TIF", "MIX_BAR.ZON", settings));
+                Assert.Equal("ABC-12345 CODE39-TEST", Read("MIXED.TIF", "MIX_BAR.ZON", settings));
                 settings.BarTypes.Current = new[] { BAR_TYPE.Code39 };
                 Assert.Equal("CODE39-TEST", Read("MIXED.TIF", "MIX_BAR.ZON", settings));
             }
