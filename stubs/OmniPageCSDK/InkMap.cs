@@ -1,10 +1,8 @@
-// Stands in for the recognition engine: a plain map of a bitmap's ink (dark pixels), with counts
-// over areas, used by the OMR, table, form, camera, handwriting and classifier parts of the stand-in.
+// Stands in for the recognition engine: a plain map of a page image's ink (dark pixels), with counts
+// over areas, used by the OMR, table, form, camera and classifier parts of the stand-in.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
-using System.Runtime.InteropServices;
 
 namespace Galtarix.OmniPageCSDK.Objects
 {
@@ -18,25 +16,6 @@ namespace Galtarix.OmniPageCSDK.Objects
         {
             W = r.W; H = r.H; Gray = new byte[W * H];
             for (int i = 0; i < W * H; i++) Gray[i] = (byte)r.Gray(i);
-            sum = Sums(threshold);
-        }
-
-        public InkMap(Bitmap src, int threshold = 128)
-        {
-            W = src.Width; H = src.Height; Gray = new byte[W * H];
-            using (var b = new Bitmap(W, H, PixelFormat.Format32bppArgb))
-            {
-                using (var g = Graphics.FromImage(b)) { g.Clear(Color.White); g.DrawImage(src, new Rectangle(0, 0, W, H)); }
-                var d = b.LockBits(new Rectangle(0, 0, W, H), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
-                var row = new byte[W * 4];
-                for (int y = 0; y < H; y++)
-                {
-                    Marshal.Copy(d.Scan0 + y * d.Stride, row, 0, row.Length);
-                    for (int x = 0; x < W; x++)
-                        Gray[y * W + x] = (byte)((row[4 * x] * 114 + row[4 * x + 1] * 587 + row[4 * x + 2] * 299) / 1000);
-                }
-                b.UnlockBits(d);
-            }
             sum = Sums(threshold);
         }
 
