@@ -26,8 +26,7 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
 
     public static partial class RelatedAPI
     {
-        public const string PagePage = " Page.Page", ImageSave = " Image.Save",
-            RecPDFRecPDFInitialize = " RecPDF.RecPDF.Initialize", RecPDFManager = " RecPDF.Manager",
+        public const string RecPDFRecPDFInitialize = " RecPDF.RecPDF.Initialize", RecPDFManager = " RecPDF.Manager",
             RecPDFManagerOpenDocument = " RecPDF.Manager.OpenDocument", RecPDFDocument = " RecPDF.Document",
             RecPDFDocumentPageCount = " RecPDF.Document.PageCount", RecPDFOperationDeletePage = " RecPDF.Operation.DeletePage",
             RecPDFPDFException = " RecPDF.RecAPIError";
