@@ -21,7 +21,7 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     public static partial class RelatedAPI
     {
         public const string EngineModulesInfo = " Engine.ModulesInfo", BarTypesCurrent = " BarTypes.Current",
-            BarTypesGetName = " BarTypes.GetName", PageLoadZones = " Page.LoadZones", PageRecognize = " Page.Recognize",
+            BarTypesGetName = " BarTypes.GetName", PageLoadZones = " Page.LoadZones",
             SettingCollectionDefaultRecognitionModule = " SettingCollection.DefaultRecognitionModule",
             SettingCollectionProcessPDFFormPages = " SettingCollection.ProcessPDFFormPages";
     }
