@@ -3,7 +3,11 @@
 // 005's settings tree, its values are that node's values, so a cast carries the setting over.
 namespace Galtarix.OmniPageCSDK.ArgTypes
 {
-    public struct RECT { public int left, top, right, bottom; }
+    public struct RECT
+    {
+        public int left, top, right, bottom;
+        public RECT(int left, int top, int right, int bottom) { this.left = left; this.top = top; this.right = right; this.bottom = bottom; }
+    }
 
     public struct SIZE { public int cx, cy; }
 
@@ -34,12 +38,13 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     public enum IMAGEINDEX
     {
         II_ORIGINAL = 0, II_CURRENT = 1, II_BW = 2, II_OCR = 3,
-        IMGI_OCRSOURCE = II_OCR, RECOGNIZED = II_OCR,
+        IMGI_OCRSOURCE = II_OCR, RECOGNIZED = II_OCR, ORIGINAL = II_ORIGINAL,
         IMG_RESULT = II_CURRENT, IMGINDEX_ORIGINAL_FIRST = II_ORIGINAL,
+        IMG_CURRENT_RESULT = II_CURRENT, IMG_ORIGINAL = II_ORIGINAL,
     }
 
-    public enum IMF_FORMAT { FF_UNKNOWN, IMF_TIFF, IMF_MULTITIFF, IMF_TIFF_G4, IMF_BMP, FF_PCX,
-        IMF_JPEG, IMF_XPS, FF_TIFNO = IMF_TIFF, FF_TIFG4 = IMF_TIFF_G4, IMF_JFIF = IMF_JPEG, IMGF_JPEG = IMF_JPEG }
+    public enum IMF_FORMAT { FF_UNKNOWN, IMF_TIFF, IMF_MULTITIFF, IMF_TIFF_G4, IMF_BMP, FF_PCX, IMF_XPS, IMF_PDF, JPEG, JP2, TIFF = IMF_TIFF, IMF_UNSPECIFIED = FF_UNKNOWN,
+        IMF_TIF = IMF_TIFF, IMF_NATIVE_TIFF = IMF_TIFF, IMF_JPEG = JPEG, FF_TIFNO = IMF_TIFF, FF_TIFG4 = IMF_TIFF_G4, IMF_JFIF = JPEG, IMGF_JPEG = JPEG }
 
     public enum FILEOPENMODE { FOM_READ, FOM_CREATE, FOM_COPY }
 
@@ -52,7 +57,7 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     public enum IMG_ROTATE { ROT_AUTO = 0, ROT_NO = 1, ROT_RIGHT = 2, ROT_DOWN = 3, ROT_LEFT = 4, IMG_ROTATE180 = ROT_DOWN }
 
     /// <summary>Kernel.Img.Deskew.Mode values.</summary>
-    public enum IMG_DESKEW { DSK_AUTO = 0, DSK_NO = 1, DSK_SET = 2 }
+    public enum IMG_DESKEW { DSK_AUTO = 0, DSK_NO = 1, DSK_SET = 2, IMG_3D_DESKEW = 3 }
 
     /// <summary>Kernel.Img.Invert values.</summary>
     public enum IMG_INVERT { INV_NO = 0, INV_YES = 1, INV_AUTO = 2 }
@@ -79,7 +84,7 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     }
 
     /// <summary>Text the viewer lists as a sample's related calls.</summary>
-    public static class RelatedAPI
+    public static partial class RelatedAPI
     {
         public const string EngineInit = " Engine.Init", EngineForceQuit = " Engine.ForceQuit",
             ImageFileImageFile = " ImageFile.ImageFile", ImageFilePageCount = " ImageFile.PageCount",
