@@ -231,9 +231,8 @@ namespace CSClassSamples
                         // Create the new document 
                         using (Document hDoc = new Document("", DOCOPENMODE.DOM_CREATE, settings))
                         { 
-                            // The value is printed in decimal after the "0x" prefix, so the logged
-                            // number is not really hexadecimal.
-                            form.InfoMsg( string.Format("Set Formatter.df.mode: 0x{0}\n", (int)Sample74_Ops[i].mode)); 
+                            // The value is printed in hexadecimal after the "0x" prefix.
+                            form.InfoMsg( string.Format("Set Formatter.df.mode: 0x{0:X}\n", (int)Sample74_Ops[i].mode)); 
                             // The formatter mode is set before any page is loaded, so that it is
                             // already in force when the pages are recognized for this entry.
                             settings["Formatter.df.mode"].IntValue = (Int32)Sample74_Ops[i].mode;

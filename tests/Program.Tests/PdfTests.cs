@@ -139,6 +139,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Sample74ConvertsTheThreePdfPagesSevenWays()
+        {
+            var outputs = Sample74.strOutput.Split(',');
+            var lines = Lines(74, outputs);
+            Assert.Equal(7, lines.Count(l => l == "INF >      Load and recognize 3 pages"));
+            Assert.Contains("INF > Set Formatter.df.mode: 0x27", lines);
+            Assert.Contains("INF >     Set Converters.Text.DocX.Styles = true", lines);
+            Assert.All(outputs, o => Assert.Contains("Lighthouse", File.ReadAllText(Path.Combine(dir, o))));
+        }
+
+        [Fact]
         public void MergeTextCanBeFoundInTheWrittenPdf()
         {
             string pdf = Copy("Sample74.pdf", "rules_merge.pdf");
