@@ -1,10 +1,13 @@
 // Small working replacement for the job-design framework: the engine enums that CSDKParameters
-// names. Each holds only the value its default in CSDKParameters casts to.
+// names. Each holds only the value its default in CSDKParameters casts to; LANGUAGES holds the
+// languages a workflow file names (the same names as the engine stand-in's ArgTypes.LANGUAGES).
 
 namespace Galtarix.OmniPageCSDK.IproPlus
 {
     public enum LANGUAGES
     {
+        LANG_ENG = 0,
+        LANG_GER = 1
     }
 
     public enum BAR_TYPE
