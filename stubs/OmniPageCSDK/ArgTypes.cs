@@ -34,10 +34,10 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     public enum IMAGEINDEX
     {
         II_ORIGINAL = 0, II_CURRENT = 1, II_BW = 2, II_OCR = 3,
-        IMGI_OCRSOURCE = II_OCR, RECOGNIZED = II_OCR,
+        IMGI_OCRSOURCE = II_OCR, RECOGNIZED = II_OCR, ORIGINAL = II_ORIGINAL,
     }
 
-    public enum IMF_FORMAT { FF_UNKNOWN, IMF_TIFF, IMF_MULTITIFF, IMF_TIFF_G4, IMF_BMP, FF_PCX, IMF_XPS }
+    public enum IMF_FORMAT { FF_UNKNOWN, IMF_TIFF, IMF_MULTITIFF, IMF_TIFF_G4, IMF_BMP, FF_PCX, IMF_XPS, IMF_PDF, JPEG, JP2, TIFF = IMF_TIFF, IMF_UNSPECIFIED = FF_UNKNOWN }
 
     public enum FILEOPENMODE { FOM_READ, FOM_CREATE, FOM_COPY }
 
@@ -75,7 +75,7 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     }
 
     /// <summary>Text the viewer lists as a sample's related calls.</summary>
-    public static class RelatedAPI
+    public static partial class RelatedAPI
     {
         public const string EngineInit = " Engine.Init", EngineForceQuit = " Engine.ForceQuit",
             ImageFileImageFile = " ImageFile.ImageFile", ImageFilePageCount = " ImageFile.PageCount",

@@ -16,7 +16,7 @@ namespace Galtarix.OmniPageCSDK.Objects
         /// image becomes black and white (CNV_AUTO, CNV_SET) or keeps its colours (CNV_NO). The flag
         /// comes into use with the PDF samples (Sample67).</summary>
         public Page(string file, int page, SettingCollection settings, bool keepOriginalStream)
-            : this(ImageIO.Load(file, page), settings ?? new SettingCollection())
+            : this(ImageIO.Load(file, page, settings), settings ?? new SettingCollection())
         {
             var bin = Settings.KernelTree.Img.Binarization;
             var mode = Settings.ImageConversionMode;
