@@ -2,7 +2,8 @@
 // through the converter chosen in OutputFormats.Current, with the settings its 006 object has
 // (CodePage, LineBreaks, PageBreaks, OutputMode where it has them). RTF converters write a minimal
 // real RTF file; the XPS converters write an XPS package of the page images (Xps.cs), without the
-// text; every other format beyond plain text (DOCX, HTML, PDF, spreadsheets, e-books, ...) is
+// text; the PDF converters write the page images with the recognized words as invisible text
+// (Image.Pdf.cs); every other format beyond plain text (DOCX, HTML, spreadsheets, e-books, ...) is
 // written as plain text in the converter's code page: the stand-in builds no such documents.
 namespace Galtarix.OmniPageCSDK.Objects
 {
@@ -35,6 +36,9 @@ namespace Galtarix.OmniPageCSDK.Objects
                 var images = pages.Select(p => p.PageBitmap()).ToList();
                 try { Xps.Write(path, images); } finally { images.ForEach(i => i.Dispose()); }
             }
+            else if (fmt.Contains("PDF"))
+                for (int i = 0; i < pages.Count; i++)
+                    PdfOut.Write(pages[i], IMAGEINDEX.II_CURRENT, path, i > 0, fmt != "PDFIMG", PdfOut.Options(settings, false));
             else if (fmt.StartsWith("RTF") || fmt == "WORDPAD")
                 File.WriteAllText(path, Rtf(texts, pageBreaks), Encoding.ASCII);
             else

@@ -29,7 +29,7 @@ namespace Program.Tests
         static int Pages(string file) { using (var d = PdfReader.Open(Path.Combine(dir, file), PdfDocumentOpenMode.Import)) return d.PageCount; }
 
         /// <summary>The strings shown by the page's text operators (the invisible text layer).</summary>
-        static string Text(string file, int page)
+        internal static string Text(string file, int page)
         {
             using (var d = PdfReader.Open(Path.Combine(dir, file), PdfDocumentOpenMode.Import))
             {

@@ -24,8 +24,7 @@ namespace Program.Tests
             Assert.Contains("INF > Executing workflow -- RecAPIPlus.RecExecuteWorkflow()", log);
             Assert.All(log.Split('\n').Where(l => l.Length > 0), l => Assert.StartsWith("INF > ", l));
             Assert.Contains("INF > End of Sample48 application", log);
-            // The stand-in writes the PDF converter's output as plain text (stubs/OmniPageCSDK/ConverterOutput.cs).
-            Assert.Contains("Quarterly Report of the Harbor Club", File.ReadAllText(output));
+            Assert.Contains("Quarterly Report of the Harbor Club", PdfTests.Text(output, 0));
         }
 
         [Fact]
