@@ -19,12 +19,8 @@ namespace Program.Tests
         /// the expected lines are there, and returns the text of the first output file.</summary>
         static string RunSample(int number, string[] outputs, params string[] expected)
         {
-            foreach (string o in outputs) File.Delete(Out(o));
-            string[] lines = ViewerSamplesTests.Run(number).Split('\n').Where(l => l.Length > 0).ToArray();
-            var prefixes = new[] { "INF > ", "Api > ", "Lst > ", "Loop> " };
-            Assert.True(lines.All(l => prefixes.Any(l.StartsWith)) && expected.Append($"INF > End of Sample{number:00} application").All(lines.Contains),
-                string.Join("\n", lines));
-            Assert.All(outputs, o => Assert.True(File.Exists(Out(o)) && new FileInfo(Out(o)).Length > 0, o));
+            string[] lines = ViewerSamplesTests.RunToEnd(number, outputs);
+            Assert.All(expected, e => Assert.Contains(e, lines));
             return File.ReadAllText(Out(outputs[0]), System.Text.Encoding.GetEncoding(1252));
         }
 

@@ -17,14 +17,7 @@ namespace Program.Tests
     {
         static readonly string dir = Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
 
-        static string[] Lines(int sample, params string[] outputs)
-        {
-            foreach (var o in outputs) File.Delete(Path.Combine(dir, o));
-            var lines = ViewerSamplesTests.Run(sample).Split('\n').Where(l => l.Length > 0).ToArray();
-            Assert.All(lines, l => Assert.Matches("^(INF|Api|Lst|Loop)", l));
-            Assert.Contains("INF > End of Sample" + sample + " application", lines);
-            return lines;
-        }
+        static string[] Lines(int sample, params string[] outputs) => ViewerSamplesTests.RunToEnd(sample, outputs);
 
         static int Pages(string file) { using (var d = PdfReader.Open(Path.Combine(dir, file), PdfDocumentOpenMode.Import)) return d.PageCount; }
 

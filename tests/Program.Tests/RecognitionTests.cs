@@ -15,15 +15,12 @@ namespace Program.Tests
     {
         static readonly string dir = Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
 
-        static readonly string[] prefixes = { "INF > ", "Api > ", "Lst > ", "Loop> " };
-
         static string Text(string file, Encoding enc = null) => File.ReadAllText(Path.Combine(dir, file), enc ?? Encoding.GetEncoding(1252));
 
         static void Runs(int number, params string[] expected)
         {
-            string log = ViewerSamplesTests.Run(number);
-            Assert.All(log.Split('\n').Where(l => l.Length > 0), l => Assert.Contains(prefixes, p => l.StartsWith(p)));
-            Assert.All(expected.Append("End of Sample" + number + " application"), e => Assert.Contains(e, log));
+            string log = string.Join("\n", ViewerSamplesTests.RunToEnd(number));
+            Assert.All(expected, e => Assert.Contains(e, log));
         }
 
         [Fact]

@@ -24,11 +24,9 @@ namespace Program.Tests
         [InlineData(36, "Gray.jpg", "INF > Save the 100-dpi color image -- Image.Save")]
         public void ScannerSampleRunsToItsEnd(int number, string output, params string[] expected)
         {
-            if (output != null) File.Delete(Path.Combine(dir, output));
-            string log = ViewerSamplesTests.Run(number);
+            string log = string.Join("\n", ViewerSamplesTests.RunToEnd(number, output));
             Assert.DoesNotContain("ERR", log);
-            Assert.All(expected.Append($"INF > End of Sample{number} application\n"), e => Assert.Contains(e, log));
-            if (output != null) Assert.True(new FileInfo(Path.Combine(dir, output)).Length > 0, output);
+            Assert.All(expected, e => Assert.Contains(e, log));
         }
 
         [Fact]

@@ -25,6 +25,21 @@ namespace Program.Tests
             }
         }
 
+        /// <summary>Runs a sample the viewer's way after deleting its output files; checks that every log
+        /// line is a step or result (no error text), that it ends with its "End of SampleN application"
+        /// line and that it leaves each output file, not empty. Returns the log lines.</summary>
+        internal static string[] RunToEnd(int number, params string[] outputs)
+        {
+            string dir = Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
+            outputs = outputs.Where(o => o != null).Select(o => Path.Combine(dir, o)).ToArray();
+            foreach (string o in outputs) File.Delete(o);
+            string[] lines = Run(number).Split('\n').Where(l => l.Length > 0).ToArray();
+            Assert.All(lines, l => Assert.Contains(prefixes, p => l.StartsWith(p)));
+            Assert.Contains($"INF > End of Sample{number:00} application", lines);
+            Assert.All(outputs, o => Assert.True(File.Exists(o) && new FileInfo(o).Length > 0, o));
+            return lines;
+        }
+
         [Theory]
         [InlineData(1, null, "Api > Error code = 8004C104", "Api > Error symbol:    FILE_NOTFOUND_ERR", "Api > Error:File not found.", "INF > End of Sample01 application")]
         [InlineData(2, "SAMPLE02_O.PCX", "Api > Bits per Pixel: 24", "Api > Image saved as a PCX image file", "INF > End of Sample02 application")]

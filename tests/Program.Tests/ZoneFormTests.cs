@@ -14,15 +14,7 @@ namespace Program.Tests
     {
         static string Dir => Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
 
-        static string[] Run(int number, string output)
-        {
-            if (output != null) File.Delete(Path.Combine(Dir, output));
-            var lines = ViewerSamplesTests.Run(number).Split('\n').Where(l => l.Length > 0).ToArray();
-            Assert.DoesNotContain(lines, l => l.StartsWith("ERR"));
-            Assert.Contains("INF > End of Sample" + number + " application", lines);
-            if (output != null) Assert.True(new FileInfo(Path.Combine(Dir, output)).Length > 0, output);
-            return lines;
-        }
+        static string[] Run(int number, string output) => ViewerSamplesTests.RunToEnd(number, output);
 
         [Theory]
         [InlineData(24, null, "Api > Number of zones = 4", "Api > Zone type               = WT_FLOW")]
