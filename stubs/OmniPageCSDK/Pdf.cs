@@ -9,6 +9,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using BitMiracle.LibTiff.Classic;
 using PdfSharp.Drawing;
 using PdfSharp.Fonts;
 using PdfSharp.Pdf;
@@ -65,8 +66,9 @@ namespace Galtarix.OmniPageCSDK
 
         // ---------------------------------------------------------------- reading
 
-        /// <summary>Page <paramref name="index"/> as a bitmap: its largest image XObject (JPEG,
-        /// Flate or raw; gray, RGB or indexed) at the resolution that fills the page, else a white
+        /// <summary>Page <paramref name="index"/> as a bitmap: its largest image XObject (JPEG, Flate
+        /// with or without PNG predictors, CCITT fax or raw; gray, RGB or indexed, CalGray and CalRGB
+        /// read as gray and RGB) at the resolution that fills the page, else a white
         /// page of its size at <paramref name="dpi"/>. <paramref name="jpeg"/> gets the image's own
         /// JPEG stream where it has one.</summary>
         internal static Bitmap LoadPage(string path, int index, int dpi, bool graphics, bool annotations, out byte[] jpeg, out int bpp)
@@ -108,13 +110,40 @@ namespace Galtarix.OmniPageCSDK
             }
         }
 
+        static PdfItem Value(PdfItem item) => item is PdfReference r ? r.Value : item;
+
+        /// <summary>A name given directly or as an indirect object (PDFsharp reads the latter as PdfNameObject).</summary>
+        static string Name(PdfItem item)
+        {
+            item = Value(item);
+            return (item as PdfName)?.Value ?? (item as PdfNameObject)?.Value;
+        }
+
+        /// <summary>The colour components of a gray or RGB colour space (CalGray and CalRGB read as
+        /// DeviceGray and DeviceRGB), else 0.</summary>
+        static int Components(PdfItem cs)
+        {
+            cs = Value(cs);
+            var a = cs as PdfArray;
+            switch (Name(a != null && a.Elements.Count > 0 ? a.Elements[0] : cs))
+            {
+                case "/DeviceGray": case "/CalGray": return 1;
+                case "/DeviceRGB": case "/CalRGB": return 3;
+                case "/ICCBased": return a.Elements.Count > 1 ? (Value(a.Elements[1]) as PdfDictionary)?.Elements.GetInteger("/N") ?? 0 : 0;
+                default: return 0;
+            }
+        }
+
         static Bitmap Decode(PdfDictionary img, out byte[] jpeg, out int bpp)
         {
             jpeg = null;
             bpp = 24;
-            var filter = img.Elements["/Filter"];
+            var filter = Value(img.Elements["/Filter"]);
             if (filter is PdfArray fa) filter = fa.Elements.Count == 1 ? fa.Elements[0] : null;
-            string f = (filter as PdfName)?.Value ?? (img.Elements.ContainsKey("/Filter") ? "?" : "");
+            string f = Name(filter) ?? (img.Elements.ContainsKey("/Filter") ? "?" : "");
+            var parms = Value(img.Elements["/DecodeParms"]);
+            if (parms is PdfArray pa) parms = pa.Elements.Count == 1 ? Value(pa.Elements[0]) : null;
+            var dp = (parms as PdfDictionary)?.Elements;
             byte[] data = img.Stream.Value;
             if (f == "/DCTDecode")
             {
@@ -125,25 +154,33 @@ namespace Galtarix.OmniPageCSDK
                     return new Bitmap(im);
                 }
             }
-            if (f == "/FlateDecode" && img.Elements.GetDictionary("/DecodeParms") == null) data = Inflate(data);
-            else if (f != "") return null;
             int w = img.Elements.GetInteger("/Width"), h = img.Elements.GetInteger("/Height");
             int bpc = img.Elements.GetInteger("/BitsPerComponent");
-            if (img.Elements.GetBoolean("/ImageMask")) bpc = 1;
-            var cs = img.Elements["/ColorSpace"];
-            if (cs is PdfReference r) cs = r.Value;
-            byte[] palette = null; int comps = 1;
-            if (cs is PdfArray ca && ca.Elements.Count > 0 && (ca.Elements[0] as PdfName)?.Value == "/Indexed")
+            if (f == "/FlateDecode")
             {
-                var look = ca.Elements[3] is PdfReference lr ? lr.Value : ca.Elements[3];
+                data = Inflate(data);
+                int predictor = dp == null || !dp.ContainsKey("/Predictor") ? 1 : dp.GetInteger("/Predictor");
+                if (predictor >= 10)
+                    data = Unpredict(data, dp.ContainsKey("/Columns") ? dp.GetInteger("/Columns") : 1,
+                                     dp.ContainsKey("/Colors") ? dp.GetInteger("/Colors") : 1,
+                                     dp.ContainsKey("/BitsPerComponent") ? dp.GetInteger("/BitsPerComponent") : 8);
+                else if (predictor != 1) return null;
+            }
+            else if (f == "/CCITTFaxDecode") data = Fax(data, dp, h);
+            else if (f != "") return null;
+            if (img.Elements.GetBoolean("/ImageMask")) bpc = 1;
+            var cs = Value(img.Elements["/ColorSpace"]);
+            var ca = cs as PdfArray;
+            byte[] palette = null; int comps = 1;
+            if (ca != null && ca.Elements.Count > 3 && Name(ca.Elements[0]) == "/Indexed")
+            {
+                var look = Value(ca.Elements[3]);
                 palette = look is PdfString ls ? ls.Value.Select(c => (byte)c).ToArray()
                         : look is PdfDictionary ld ? (ld.Elements.ContainsKey("/Filter") ? Inflate(ld.Stream.Value) : ld.Stream.Value) : null;
-                if (palette == null || !(ca.Elements[1] is PdfName bn) || bn.Value != "/DeviceRGB") return null;
+                if (palette == null || Components(ca.Elements[1]) != 3) return null;
             }
-            else if (cs is PdfName cn) comps = cn.Value == "/DeviceRGB" ? 3 : cn.Value == "/DeviceGray" ? 1 : 0;
-            else if (cs is PdfArray ic && (ic.Elements[0] as PdfName)?.Value == "/ICCBased")
-                comps = ((ic.Elements[1] as PdfReference)?.Value as PdfDictionary)?.Elements.GetInteger("/N") ?? 0;
-            else if (cs != null || bpc != 1) return null;
+            else if (cs != null) comps = Components(cs);
+            else if (bpc != 1) return null;
             if (comps != 1 && comps != 3 || (bpc != 1 && bpc != 8 && palette == null) || (comps == 3 && bpc != 8)) return null;
             var dec = img.Elements.GetArray("/Decode");
             bool invert = dec != null && dec.Elements.Count >= 2 && dec.Elements.GetReal(0) > dec.Elements.GetReal(1);
@@ -179,6 +216,61 @@ namespace Galtarix.OmniPageCSDK
         {
             using (var ds = new DeflateStream(new MemoryStream(z, 2, z.Length - 2), CompressionMode.Decompress))
             using (var ms = new MemoryStream()) { ds.CopyTo(ms); return ms.ToArray(); }
+        }
+
+        /// <summary>Undoes the PNG row filters (None, Sub, Up, Average, Paeth) that a Flate stream's
+        /// predictor 10–15 put before each row.</summary>
+        static byte[] Unpredict(byte[] data, int columns, int colors, int bpc)
+        {
+            int rowLength = (columns * colors * bpc + 7) / 8, step = Math.Max(1, colors * bpc / 8);
+            int rows = data.Length / (rowLength + 1);
+            var outData = new byte[rows * rowLength];
+            for (int y = 0; y < rows; y++)
+            {
+                int type = data[y * (rowLength + 1)], src = y * (rowLength + 1) + 1, o = y * rowLength;
+                for (int i = 0; i < rowLength; i++)
+                {
+                    int a = i >= step ? outData[o + i - step] : 0, b = y > 0 ? outData[o - rowLength + i] : 0;
+                    int c = i >= step && y > 0 ? outData[o - rowLength + i - step] : 0;
+                    int pa = Math.Abs(b - c), pb = Math.Abs(a - c), pc = Math.Abs(a + b - 2 * c);
+                    int guess = type == 1 ? a : type == 2 ? b : type == 3 ? (a + b) / 2
+                              : type == 4 ? (pa <= pb && pa <= pc ? a : pb <= pc ? b : c) : 0;
+                    outData[o + i] = (byte)(data[src + i] + guess);
+                }
+            }
+            return outData;
+        }
+
+        /// <summary>Decodes CCITT fax data with LibTiff.NET (K &lt; 0 Group 4, K = 0 Group 3 one-dimensional,
+        /// K &gt; 0 Group 3 two-dimensional) into 1-bit rows in which 1 is white, as /BlackIs1 false
+        /// asks; with /BlackIs1 true, 1 is black.</summary>
+        static byte[] Fax(byte[] data, PdfDictionary.DictionaryElements p, int height)
+        {
+            int k = p?.GetInteger("/K") ?? 0;
+            int columns = p != null && p.ContainsKey("/Columns") ? p.GetInteger("/Columns") : 1728;
+            int rows = p != null && p.GetInteger("/Rows") > 0 ? p.GetInteger("/Rows") : height;
+            var file = new MemoryStream();
+            using (var t = Tiff.ClientOpen("fax", "w", file, new TiffStream()))
+            {
+                t.SetField(TiffTag.IMAGEWIDTH, columns);
+                t.SetField(TiffTag.IMAGELENGTH, rows);
+                t.SetField(TiffTag.BITSPERSAMPLE, 1);
+                t.SetField(TiffTag.SAMPLESPERPIXEL, 1);
+                t.SetField(TiffTag.ROWSPERSTRIP, rows);
+                t.SetField(TiffTag.PHOTOMETRIC, Photometric.MINISWHITE);
+                t.SetField(TiffTag.COMPRESSION, k < 0 ? Compression.CCITTFAX4 : Compression.CCITTFAX3);
+                if (k >= 0)
+                    t.SetField(TiffTag.GROUP3OPTIONS, (k > 0 ? Group3Opt.ENCODING2D : 0) | (p != null && p.GetBoolean("/EncodedByteAlign") ? Group3Opt.FILLBITS : 0));
+                t.WriteRawStrip(0, data, data.Length);
+            }
+            using (var t = Tiff.ClientOpen("fax", "r", new MemoryStream(file.ToArray()), new TiffStream()))
+            {
+                var bits = new byte[t.StripSize()];
+                t.ReadEncodedStrip(0, bits, 0, bits.Length);
+                if (p == null || !p.GetBoolean("/BlackIs1"))
+                    for (int i = 0; i < bits.Length; i++) bits[i] = (byte)~bits[i];
+                return bits;
+            }
         }
 
         /// <summary>Draws each annotation (not form widgets, links or pop-ups) plainly onto the

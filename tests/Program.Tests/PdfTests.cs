@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using BitMiracle.LibTiff.Classic;
 using CSClassSamples;
 using Galtarix.OmniPageCSDK.RecPDF;
+using PdfSharp.Pdf;
 using PdfSharp.Pdf.Content;
 using PdfSharp.Pdf.Content.Objects;
 using PdfSharp.Pdf.IO;
@@ -157,6 +160,129 @@ namespace Program.Tests
             }
             Assert.Contains("Storm", Text("rules_merge.pdf", 1));
             Assert.Equal("", Text("rules_merge.pdf", 0));
+        }
+
+        /// <summary>One text page stored as other PDF writers store it: a colour space given as an
+        /// indirect object, CalGray and CalRGB, Flate data with PNG row filters, and CCITT fax data
+        /// (Group 4, Group 3 one- and two-dimensional, /BlackIs1 with /Decode). Each loads with its
+        /// ink where the text is and none elsewhere.</summary>
+        [Fact]
+        public void PageImagesOfOtherPdfWritersAreDecoded()
+        {
+            const int w = 400, h = 200;
+            var box = new Rectangle(40, 40, 320, 120);
+            var gray = new byte[w * h];
+            using (var bmp = new Bitmap(w, h))
+            {
+                using (var g = Graphics.FromImage(bmp))
+                using (var font = new Font("DejaVu Sans", 60, GraphicsUnit.Pixel))
+                {
+                    g.Clear(Color.White);
+                    g.DrawString("Ink", font, Brushes.Black, box);
+                }
+                for (int i = 0; i < gray.Length; i++) gray[i] = (byte)(bmp.GetPixel(i % w, i / w).R < 128 ? 0 : 255);
+            }
+            byte[] Zlib(byte[] d)
+            {
+                var ms = new MemoryStream();
+                ms.WriteByte(0x78);
+                ms.WriteByte(0x9C);
+                using (var z = new System.IO.Compression.DeflateStream(ms, System.IO.Compression.CompressionMode.Compress, true)) z.Write(d, 0, d.Length);
+                return ms.ToArray();
+            }
+            byte[] PngRows(int colors) // row filter y % 5: None, Sub, Up, Average, Paeth
+            {
+                int row = w * colors;
+                var px = gray.SelectMany(v => Enumerable.Repeat(v, colors)).ToArray();
+                var f = new byte[(row + 1) * h];
+                for (int y = 0; y < h; y++)
+                {
+                    f[y * (row + 1)] = (byte)(y % 5);
+                    for (int i = 0; i < row; i++)
+                    {
+                        int a = i >= colors ? px[y * row + i - colors] : 0, b = y > 0 ? px[(y - 1) * row + i] : 0;
+                        int c = i >= colors && y > 0 ? px[(y - 1) * row + i - colors] : 0, p = a + b - c;
+                        int pa = Math.Abs(p - a), pb = Math.Abs(p - b), pc = Math.Abs(p - c);
+                        f[y * (row + 1) + 1 + i] = (byte)(px[y * row + i] - new[] { 0, a, b, (a + b) / 2, pa <= pb && pa <= pc ? a : pb <= pc ? b : c }[y % 5]);
+                    }
+                }
+                return Zlib(f);
+            }
+            byte[] Fax(Compression compression, Group3Opt options)
+            {
+                var bits = new byte[w / 8 * h];
+                for (int i = 0; i < gray.Length; i++) if (gray[i] == 0) bits[i / 8] |= (byte)(0x80 >> (i % 8));
+                var file = new MemoryStream();
+                using (var t = Tiff.ClientOpen("fax", "w", file, new TiffStream()))
+                {
+                    t.SetField(TiffTag.IMAGEWIDTH, w);
+                    t.SetField(TiffTag.IMAGELENGTH, h);
+                    t.SetField(TiffTag.BITSPERSAMPLE, 1);
+                    t.SetField(TiffTag.ROWSPERSTRIP, h);
+                    t.SetField(TiffTag.PHOTOMETRIC, Photometric.MINISWHITE);
+                    t.SetField(TiffTag.COMPRESSION, compression);
+                    if (compression == Compression.CCITTFAX3) t.SetField(TiffTag.GROUP3OPTIONS, options);
+                    t.WriteEncodedStrip(0, bits, bits.Length);
+                }
+                using (var t = Tiff.ClientOpen("fax", "r", new MemoryStream(file.ToArray()), new TiffStream()))
+                {
+                    var raw = new byte[t.RawStripSize(0)];
+                    t.ReadRawStrip(0, raw, 0, raw.Length);
+                    return raw;
+                }
+            }
+            var doc = new PdfDocument();
+            PdfItem Name(string n) => new PdfName(n);
+            PdfItem Array(params PdfItem[] items) => new PdfArray(doc, items);
+            PdfItem Dict(params (string key, PdfItem value)[] entries)
+            {
+                var d = new PdfDictionary(doc);
+                foreach (var e in entries) d.Elements[e.key] = e.value;
+                return d;
+            }
+            PdfItem Int(int v) => new PdfInteger(v);
+            PdfItem Bool(bool v) => new PdfBoolean(v);
+            var indirectGray = new PdfNameObject(doc, "/DeviceGray");
+            doc.Internals.AddObject(indirectGray);
+            var white = Array(new PdfReal(0.9505), Int(1), new PdfReal(1.089));
+            var cases = new (string name, byte[] data, string filter, PdfItem parms, PdfItem colorSpace, int bpc, PdfItem decode)[]
+            {
+                ("indirect DeviceGray", Zlib(gray), "/FlateDecode", null, indirectGray.Reference, 8, null),
+                ("CalGray, PNG rows", PngRows(1), "/FlateDecode", Dict(("/Predictor", Int(15)), ("/Columns", Int(w))), Array(Name("/CalGray"), Dict(("/WhitePoint", white))), 8, null),
+                ("CalRGB, PNG rows", PngRows(3), "/FlateDecode", Dict(("/Predictor", Int(12)), ("/Columns", Int(w)), ("/Colors", Int(3))), Array(Name("/CalRGB"), Dict(("/WhitePoint", white))), 8, null),
+                ("Group 4", Fax(Compression.CCITTFAX4, 0), "/CCITTFaxDecode", Array(Dict(("/K", Int(-1)), ("/Columns", Int(w)), ("/Rows", Int(h)))), Name("/DeviceGray"), 1, null),
+                ("Group 3 1D, BlackIs1", Fax(Compression.CCITTFAX3, 0), "/CCITTFaxDecode", Dict(("/K", Int(0)), ("/Columns", Int(w)), ("/BlackIs1", Bool(true))), Name("/DeviceGray"), 1, Array(Int(1), Int(0))),
+                ("Group 3 2D", Fax(Compression.CCITTFAX3, Group3Opt.ENCODING2D), "/CCITTFaxDecode", Dict(("/K", Int(4)), ("/Columns", Int(w))), Name("/DeviceGray"), 1, null),
+            };
+            foreach (var c in cases)
+            {
+                var page = doc.AddPage();
+                page.Width = PdfSharp.Drawing.XUnit.FromPoint(w * 72 / 100.0);
+                page.Height = PdfSharp.Drawing.XUnit.FromPoint(h * 72 / 100.0);
+                var img = new PdfDictionary(doc);
+                doc.Internals.AddObject(img);
+                foreach (var (key, value) in new[] { ("/Subtype", Name("/Image")), ("/Width", Int(w)), ("/Height", Int(h)), ("/BitsPerComponent", Int(c.bpc)),
+                                                     ("/ColorSpace", c.colorSpace), ("/Filter", Name(c.filter)), ("/DecodeParms", c.parms), ("/Decode", c.decode) })
+                    if (value != null) img.Elements[key] = value;
+                img.CreateStream(c.data);
+                page.Resources.Elements["/XObject"] = Dict(("/Im0", img.Reference));
+            }
+            string path = Path.Combine(dir, "rules_writers.pdf");
+            doc.Options.NoCompression = true;
+            doc.Save(path);
+            for (int n = 0; n < cases.Length; n++)
+                using (var page = new Galtarix.OmniPageCSDK.Objects.Page(path, n, null))
+                {
+                    var info = new Galtarix.OmniPageCSDK.ArgTypes.IMG_INFO();
+                    using (var bmp = page[Galtarix.OmniPageCSDK.ArgTypes.IMAGEINDEX.II_CURRENT].GetImageArea(new Galtarix.OmniPageCSDK.ArgTypes.RECT(0, 0, w, h), ref info))
+                    {
+                        int inside = 0, outside = 0;
+                        for (int y = 0; y < h; y++)
+                            for (int x = 0; x < w; x++)
+                                if (bmp.GetPixel(x, y).R < 128) { if (box.Contains(x, y)) inside++; else outside++; }
+                        Assert.True(inside > 500 && outside == 0, cases[n].name + ": " + inside + " inside, " + outside + " outside");
+                    }
+                }
         }
 
         static string Copy(string from, string to) { File.Copy(Path.Combine(dir, from), Path.Combine(dir, to), true); return Path.Combine(dir, to); }
