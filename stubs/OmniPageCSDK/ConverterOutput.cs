@@ -3,8 +3,10 @@
 // (CodePage, LineBreaks, PageBreaks, OutputMode where it has them). RTF converters write a minimal
 // real RTF file; the XPS converters write an XPS package of the page images (Xps.cs), without the
 // text; the PDF converters write the page images with the recognized words as invisible text
-// (Image.Pdf.cs); every other format beyond plain text (DOCX, HTML, spreadsheets, e-books, ...) is
-// written as plain text in the converter's code page: the stand-in builds no such documents.
+// (Image.Pdf.cs); the DocX converters write a Word document (DocumentFormat.OpenXml) and the HTML
+// converters a minimal HTML document, a paragraph a text line; every other format beyond plain text
+// (spreadsheets, e-books, ...) is written as plain text in the converter's code page: the stand-in
+// builds no such documents.
 namespace Galtarix.OmniPageCSDK.Objects
 {
     using System;
@@ -12,7 +14,9 @@ namespace Galtarix.OmniPageCSDK.Objects
     using System.IO;
     using System.Linq;
     using System.Text;
+    using DocumentFormat.OpenXml.Packaging;
     using Galtarix.OmniPageCSDK.ArgTypes;
+    using W = DocumentFormat.OpenXml.Wordprocessing;
 
     internal static class ConverterOutput
     {
@@ -41,6 +45,10 @@ namespace Galtarix.OmniPageCSDK.Objects
                     PdfOut.Write(pages[i], IMAGEINDEX.II_CURRENT, path, i > 0, fmt != "PDFIMG", PdfOut.Options(settings, false));
             else if (fmt.StartsWith("RTF") || fmt == "WORDPAD")
                 File.WriteAllText(path, Rtf(texts, pageBreaks), Encoding.ASCII);
+            else if (fmt.StartsWith("DOCX"))
+                Docx(path, texts, pageBreaks);
+            else if (fmt.StartsWith("HTML"))
+                Html(path, texts, ConverterEncoding(conv, settings));
             else
                 File.WriteAllText(path, string.Join(pageBreaks ? "\f" : "\r\n", texts), ConverterEncoding(conv, settings));
         }
@@ -125,7 +133,7 @@ namespace Galtarix.OmniPageCSDK.Objects
             for (int p = 0; p < pages.Count; p++)
             {
                 if (p > 0) sb.Append(pageBreaks ? "\\page\r\n" : "\\par\r\n");
-                foreach (string line in pages[p].TrimEnd('\r', '\n').Split(new[] { "\r\n" }, StringSplitOptions.None))
+                foreach (string line in Lines(pages[p]))
                 {
                     foreach (char c in line)
                         if (c == '\\' || c == '{' || c == '}') sb.Append('\\').Append(c);
@@ -135,6 +143,32 @@ namespace Galtarix.OmniPageCSDK.Objects
                 }
             }
             return sb.Append('}').ToString();
+        }
+
+        static string[] Lines(string page) => page.TrimEnd('\r', '\n').Split(new[] { "\r\n" }, StringSplitOptions.None);
+
+        /// <summary>A Word document: a paragraph per text line, a page break between pages.</summary>
+        static void Docx(string path, IList<string> pages, bool pageBreaks)
+        {
+            var body = new W.Body();
+            for (int p = 0; p < pages.Count; p++)
+            {
+                if (p > 0 && pageBreaks) body.Append(new W.Paragraph(new W.Run(new W.Break { Type = W.BreakValues.Page })));
+                foreach (string line in Lines(pages[p]))
+                    body.Append(new W.Paragraph(new W.Run(new W.Text(line) { Space = DocumentFormat.OpenXml.SpaceProcessingModeValues.Preserve })));
+            }
+            using (var doc = WordprocessingDocument.Create(path, DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+                doc.AddMainDocumentPart().Document = new W.Document(body);
+        }
+
+        /// <summary>A minimal HTML document in <paramref name="encoding"/>: a paragraph per text line.</summary>
+        static void Html(string path, IList<string> pages, Encoding encoding)
+        {
+            var sb = new StringBuilder("<html>\r\n<head>\r\n<meta http-equiv=\"Content-Type\" content=\"text/html; charset=" + encoding.WebName + "\">\r\n</head>\r\n<body>\r\n");
+            foreach (string page in pages)
+                foreach (string line in Lines(page))
+                    sb.Append("<p>").Append(System.Net.WebUtility.HtmlEncode(line)).Append("</p>\r\n");
+            File.WriteAllText(path, sb.Append("</body>\r\n</html>\r\n").ToString(), encoding);
         }
     }
 }

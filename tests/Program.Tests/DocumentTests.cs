@@ -24,6 +24,13 @@ namespace Program.Tests
             return File.ReadAllText(Out(outputs[0]), System.Text.Encoding.GetEncoding(1252));
         }
 
+        /// <summary>The body text of a Word document, one line a paragraph.</summary>
+        internal static string DocxText(string path)
+        {
+            using (var doc = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(path, false))
+                return string.Join("\n", doc.MainDocumentPart.Document.Body.Elements<DocumentFormat.OpenXml.Wordprocessing.Paragraph>().Select(p => p.InnerText));
+        }
+
         [Fact]
         public void Sample8_FormattedTextThroughADocument() =>
             Assert.Contains("Harbor Club", RunSample(8, new[] { "SAMPLE08.TXT", "SAMPLE08.OPD" }, "Lst > Output format: Converters.Text.FormattedTxt"));
@@ -91,7 +98,7 @@ namespace Program.Tests
         public void Sample54_XpsInXpsAndDocxOut()
         {
             RunSample(54, new[] { "SAMPLE54.DOCX", "SAMPLE54IMG.XPS", "SAMPLE54.XPS", "SAMPLE54.OPD" }, "Api > Number of pages=1");
-            Assert.Contains("About Us", File.ReadAllText(Out("SAMPLE54.DOCX")));
+            Assert.Contains("About Us", DocxText(Out("SAMPLE54.DOCX")));
             // A ZIP package: its entry names are stored as they are.
             string xps = File.ReadAllText(Out("SAMPLE54.XPS"), System.Text.Encoding.GetEncoding(1252));
             Assert.StartsWith("PK", xps);

@@ -142,7 +142,10 @@ namespace Program.Tests
             Assert.Equal(7, lines.Count(l => l == "INF >      Load and recognize 3 pages"));
             Assert.Contains("INF > Set Formatter.df.mode: 0x27", lines);
             Assert.Contains("INF >     Set Converters.Text.DocX.Styles = true", lines);
-            Assert.All(outputs, o => Assert.Contains("Lighthouse", File.ReadAllText(Path.Combine(dir, o))));
+            Assert.All(outputs, o => Assert.Contains("Lighthouse", o.EndsWith(".docx") ? DocumentTests.DocxText(Path.Combine(dir, o)) : File.ReadAllText(Path.Combine(dir, o))));
+            string html = File.ReadAllText(Path.Combine(dir, "Sample74_Essay.htm"));
+            Assert.StartsWith("<html>", html);
+            Assert.Contains("<p>The lighthouse stood at the end of a narrow cape.", html);
         }
 
         [Fact]
