@@ -4,7 +4,8 @@
 // over 002/003's contract types (as 004's HTTPCommunication reads them), plus the upload and
 // download URLs it hands out (files/<jobId>/in|out/<index>, under its own base URL). Jobs live in
 // memory, their files in a folder (<folder>/<jobId>/in|out/<index>); notifications are recorded and
-// reported, never sent. Wire rules: shared/notes/server-protocol.md.
+// reported, never sent. Any 2xx answer is a success to the client and any other status an error;
+// a created job's id is a JSON string.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;

@@ -1,4 +1,4 @@
-// Stands in for the recognition engine: the argument types of issue 7's parts (marks, barcodes,
+// Stands in for the recognition engine: the argument types of its zone reading parts (marks, barcodes,
 // tables, handwriting pages).
 namespace Galtarix.OmniPageCSDK.ArgTypes
 {

@@ -1,4 +1,4 @@
-// Stands in for the recognition engine: the argument types of its PDF work (issue 6).
+// Stands in for the recognition engine: the argument types of its PDF work.
 namespace Galtarix.OmniPageCSDK.ArgTypes
 {
     /// <summary>Kernel.OcrMgr.PDF.ProcessingMode values (005's ProcessingModeEnum). The stand-in

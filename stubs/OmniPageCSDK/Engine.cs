@@ -7,14 +7,13 @@ namespace Galtarix.OmniPageCSDK.Objects
 
     public static partial class Engine
     {
-        /// <summary>Version of each module the stand-in gives; a module not listed is missing.
-        /// Issues that bring a module add it here.</summary>
+        /// <summary>Version of each module the stand-in gives; a module not listed is missing.</summary>
         static readonly Dictionary<KRECMODULES, int> moduleVersions = new Dictionary<KRECMODULES, int>
         {
             [KRECMODULES.REC_IMAGECONVERT] = 1,
-            // issue 5: printed text, spell checking and Asian text (tesseract).
+            // Printed text, spell checking and Asian text (tesseract).
             [KRECMODULES.REC_MOR] = 1, [KRECMODULES.REC_SPL] = 1, [KRECMODULES.REC_ASN] = 1,
-            // issue 7: barcodes (ZXing.Net), OMR, handprint and MICR (tesseract), classifier.
+            // Barcodes (ZXing.Net), OMR, handprint and MICR (tesseract), classifier.
             [KRECMODULES.REC_BAR] = 1, [KRECMODULES.REC_OMR] = 1, [KRECMODULES.REC_HNR] = 1, [KRECMODULES.REC_RER] = 1, [KRECMODULES.REC_MAT] = 1, [KRECMODULES.REC_DC] = 1,
             // The slot (int)RECOGNITIONMODULE.RM_MAT names: printed text as tesseract reads it.
             [KRECMODULES.REC_FRX] = 1,

@@ -1,4 +1,4 @@
-// Stands in for the recognition engine: PDF and JPEG output of a page image (issue 6): Image.Save
+// Stands in for the recognition engine: PDF and JPEG output of a page image: Image.Save
 // as PDF (a page image, appended or not), JPEG at Kernel.Imf.CompressionLevel, MakeSearchable and
 // the PDF direct-text formats (the page image with the recognized words as invisible text).
 using System;

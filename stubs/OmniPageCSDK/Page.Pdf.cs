@@ -1,4 +1,4 @@
-// Stands in for the recognition engine: PDF input of pages (issue 6), page handles (HPAGE) for
+// Stands in for the recognition engine: PDF input of pages, page handles (HPAGE) for
 // RecPDF, and the original JPEG stream kept with an image loaded from it.
 namespace Galtarix.OmniPageCSDK.Objects
 {

@@ -24,7 +24,7 @@ namespace Galtarix.OmniPageCSDK.Objects
         /// <summary>The page's recognized letters, in reading order.</summary>
         internal List<LETTER> Letters = new List<LETTER>();
 
-        /// <summary>Reads a zone that is not plain printed text (issue7's modules); sets handled when it did.</summary>
+        /// <summary>Reads a zone that is not plain printed text (OMR marks, barcodes); sets handled when it did.</summary>
         partial void RecognizeSpecialZone(ZONE zone, int index, List<LETTER> letters, ref bool handled);
 
         /// <summary>Writes the direct text of a format that is not text (the PDF ones); sets handled when it did.</summary>

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    /// <summary>Issue 7's samples (zones, marks, barcodes, tables, forms, classes) through the viewer's
+    /// <summary>The samples of zones, marks, barcodes, tables, forms and classes through the viewer's
     /// own path, and the rules they rest on.</summary>
     [Collection("viewer")]
     public class ZoneFormTests
