@@ -112,6 +112,9 @@ namespace Galtarix.OmniPageCSDK
 
         static PdfItem Value(PdfItem item) => item is PdfReference r ? r.Value : item;
 
+        /// <summary>The integer under <paramref name="key"/>, or <paramref name="otherwise"/> where it is not given.</summary>
+        static int Int(PdfDictionary.DictionaryElements d, string key, int otherwise) => d != null && d.ContainsKey(key) ? d.GetInteger(key) : otherwise;
+
         /// <summary>A name given directly or as an indirect object (PDFsharp reads the latter as PdfNameObject).</summary>
         static string Name(PdfItem item)
         {
@@ -159,11 +162,9 @@ namespace Galtarix.OmniPageCSDK
             if (f == "/FlateDecode")
             {
                 data = Inflate(data);
-                int predictor = dp == null || !dp.ContainsKey("/Predictor") ? 1 : dp.GetInteger("/Predictor");
+                int predictor = Int(dp, "/Predictor", 1);
                 if (predictor >= 10)
-                    data = Unpredict(data, dp.ContainsKey("/Columns") ? dp.GetInteger("/Columns") : 1,
-                                     dp.ContainsKey("/Colors") ? dp.GetInteger("/Colors") : 1,
-                                     dp.ContainsKey("/BitsPerComponent") ? dp.GetInteger("/BitsPerComponent") : 8);
+                    data = Unpredict(data, Int(dp, "/Columns", 1), Int(dp, "/Colors", 1), Int(dp, "/BitsPerComponent", 8));
                 else if (predictor != 1) return null;
             }
             else if (f == "/CCITTFaxDecode") data = Fax(data, dp, h);
@@ -246,9 +247,8 @@ namespace Galtarix.OmniPageCSDK
         /// asks; with /BlackIs1 true, 1 is black.</summary>
         static byte[] Fax(byte[] data, PdfDictionary.DictionaryElements p, int height)
         {
-            int k = p?.GetInteger("/K") ?? 0;
-            int columns = p != null && p.ContainsKey("/Columns") ? p.GetInteger("/Columns") : 1728;
-            int rows = p != null && p.GetInteger("/Rows") > 0 ? p.GetInteger("/Rows") : height;
+            int k = Int(p, "/K", 0), columns = Int(p, "/Columns", 1728), rows = Int(p, "/Rows", 0);
+            if (rows <= 0) rows = height;
             var file = new MemoryStream();
             using (var t = Tiff.ClientOpen("fax", "w", file, new TiffStream()))
             {
@@ -286,7 +286,7 @@ namespace Galtarix.OmniPageCSDK
             using (var g = Graphics.FromImage(rgb))
                 foreach (var item in annots.Elements)
                 {
-                    var a = (item as PdfReference)?.Value as PdfDictionary ?? item as PdfDictionary;
+                    var a = Value(item) as PdfDictionary;
                     var sub = a?.Elements.GetName("/Subtype");
                     var rect = a?.Elements.GetArray("/Rect");
                     if (rect == null || sub == "/Widget" || sub == "/Link" || sub == "/Popup") continue;
