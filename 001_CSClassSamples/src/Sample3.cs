@@ -35,7 +35,7 @@ namespace CSClassSamples
           // setting further down.
           IMG_ROTATE      deskewAngle = IMG_ROTATE.ROT_NO;
           IMG_DESKEW      deskewMode  = IMG_DESKEW.DSK_AUTO;
-          IMG_INVERT      autoInvert  = IMG_INVERT.INV_NO;
+          IMG_INVERT      autoInvert  = IMG_INVERT.INV_YES;
 
           try {
 
@@ -82,14 +82,14 @@ namespace CSClassSamples
 
                 form.InfoMsg("Set image rotation -- SettingCollection.ImageRotation()\n");
 
-                deskewAngle = IMG_ROTATE.ROT_NO;
+                deskewAngle = IMG_ROTATE.ROT_AUTO;
 
-                // ROT_NO turns rotation off, so the default shown above is never applied.
+                // ROT_AUTO lets the engine detect and correct the image orientation.
                 settings.ImageRotation = deskewAngle;
 
                 form.InfoMsg("Set Inversion mode -- SettingCollection.ImageInvert\n");
 
-                // INV_NO is applied here, so the image is not inverted during pre-processing.
+                // INV_YES is applied here, so the image is inverted during pre-processing.
                 settings.ImageInvert = autoInvert;
 
                 form.InfoMsg("Get Image Inversion mode -- SettingCollection.ImageInvert\n");

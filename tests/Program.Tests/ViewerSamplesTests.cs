@@ -43,7 +43,6 @@ namespace Program.Tests
         [Theory]
         [InlineData(1, null, "Api > Error code = 8004C104", "Api > Error symbol:    FILE_NOTFOUND_ERR", "Api > Error:File not found.", "INF > End of Sample01 application")]
         [InlineData(2, "SAMPLE02_O.PCX", "Api > Bits per Pixel: 24", "Api > Image saved as a PCX image file", "INF > End of Sample02 application")]
-        [InlineData(3, "SAMPLE03.PCX", "Api > Current image deskew setting = DSK_AUTO", "Api > Image saved in file SAMPLE03.PCX.", "INF > End of Sample03 application")]
         [InlineData(4, "SAMPLE04.TIF", "INF > Deskewing the image -- Page.Deskew", "Api > Image saved in file SAMPLE04.TIF (in TIFF G4 format).", "INF > End of Sample04 application")]
         [InlineData(5, "SAMPLE05.BMP", "Api > Part of the image saved in file SAMPLE05.BMP.", "INF > End of Sample05 application")]
         [InlineData(6, "SAMPLE06.TIF", "Api > The file is just created.", "Api > Number of pages in the image file = 2", "INF > End of Sample06 application")]
@@ -65,6 +64,17 @@ namespace Program.Tests
             Assert.All(lines, l => Assert.Contains(prefixes, p => l.StartsWith(p)));
             Assert.All(expected, e => Assert.Contains(e, lines));
             if (output != null) Assert.True(new FileInfo(Path.Combine(dir, output)).Length > 0, output);
+        }
+
+        [Fact]
+        public void Sample3SavesTheImageInverted()
+        {
+            string[] lines = RunToEnd(3, "SAMPLE03.PCX");
+            Assert.Contains("Api > Current image deskew setting = DSK_AUTO", lines);
+            Assert.Contains("Api > Image saved in file SAMPLE03.PCX.", lines);
+            // The white paper of SAMPLE1.TIF comes out black.
+            using (var image = new System.Drawing.Bitmap(Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "SAMPLE03.PCX")))
+                Assert.Equal(System.Drawing.Color.Black.ToArgb(), image.GetPixel(0, 0).ToArgb());
         }
 
         /// <summary>As Ctrl+Run! does: every sample the viewer lists, one after another in one process.</summary>
