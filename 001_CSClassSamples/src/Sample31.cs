@@ -73,9 +73,8 @@ namespace CSClassSamples
 						zone.rectBBox.bottom = iinfo.Size.cy;
 						zone.fm = FILLINGMETHOD.FM_HANDPRINT;
 						zone.rm = RECOGNITIONMODULE.RM_RER;
-						// FILTER_ALL lets every character through, although the description says
-						// uppercase letters and digits only.
-						zone.filter = CHR_FILTER.FILTER_ALL;
+						// Only uppercase letters and digits are accepted, as the description says.
+						zone.filter = CHR_FILTER.FILTER_UPPERCASE | CHR_FILTER.FILTER_DIGIT;
 						zone.type = ZONETYPE.WT_FLOW;
 						zone.chk_sect = "";
 						zone.chk_fn = null;

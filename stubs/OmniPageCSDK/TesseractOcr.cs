@@ -42,7 +42,8 @@ namespace Galtarix.OmniPageCSDK.Objects
                     crop.Save(png + ".png", ImageFormat.Png);
                 }
                 var conf = new StringBuilder();
-                if (!string.IsNullOrEmpty(whitelist)) conf.Append("tessedit_char_whitelist ").Append(whitelist.Replace(" ", "")).Append('\n');
+                // The space stays allowed at the line's end: without it tesseract joins the words of a line.
+                if (!string.IsNullOrEmpty(whitelist)) conf.Append("tessedit_char_whitelist ").Append(whitelist.Replace(" ", "")).Append(" \n");
                 string userWords = null;
                 if (options != null)
                     foreach (var kv in options)
