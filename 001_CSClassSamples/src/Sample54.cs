@@ -69,7 +69,7 @@ namespace CSClassSamples
                         form.InfoMsg("Create document in memory -- Document.Document\n");
                         // The document is opened inside the page's using block, so the page is
                         // still alive when it is inserted.
-                        using (Document doc=new Document("SAMPLE54.OPD", DOCOPENMODE.COM_OPEN_READWRITE, settings))
+                        using (Document doc=new Document(null, DOCOPENMODE.COM_OPEN_READWRITE, settings))
                         {
                             form.InfoMsg("Preprocess page -- Page.Preprocess\n");
                             page.Preprocess();
@@ -101,7 +101,7 @@ namespace CSClassSamples
                             // CONVERT
                             form.InfoMsg("Convert to DocX file - Document.Convert\n");
                             doc.Convert("SAMPLE54.DOCX");
-                        }// document automatically get Disposed and the OPD file is closed
+                        }// document automatically get Disposed and its memory is released
                     }// page automatically get Disposed and the source file is closed
                 } // settings automatically get Disposed
             }

@@ -97,7 +97,10 @@ namespace Program.Tests
         [Fact]
         public void Sample54_XpsInXpsAndDocxOut()
         {
-            RunSample(54, new[] { "SAMPLE54.DOCX", "SAMPLE54IMG.XPS", "SAMPLE54.XPS", "SAMPLE54.OPD" }, "Api > Number of pages=1");
+            var outputs = new[] { "SAMPLE54.DOCX", "SAMPLE54IMG.XPS", "SAMPLE54.XPS" };
+            RunSample(54, outputs, "Api > Number of pages=1");
+            // The document is in memory: a second run holds the one page again.
+            RunSample(54, outputs, "Api > Number of pages=1");
             Assert.Contains("About Us", DocxText(Out("SAMPLE54.DOCX")));
             // A ZIP package: its entry names are stored as they are.
             string xps = File.ReadAllText(Out("SAMPLE54.XPS"), System.Text.Encoding.GetEncoding(1252));
