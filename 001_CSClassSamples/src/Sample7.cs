@@ -61,7 +61,7 @@ namespace CSClassSamples
                         // out.
                         settings.SetImageFormat(
                             IMG_LINEORDER.TOP_DOWN,         /* start with first line at top */
-                            IMG_PADDING.TO_WORD,            /* pad each line to next 32-Bit */
+                            IMG_PADDING.TO_DWORD,           /* pad each line to next 32-Bit */
                             IMG_RGBORDER.BGR                /* Order for RGB is BGR        */
                         );
                         
