@@ -139,10 +139,11 @@ namespace Galtarix.OmniPage.Server.ClientBase
         /// <exception cref="System.Net.WebException">Failed to access the specified OmniPage Server.</exception>
         public string CreateJob(int jobTypeId, string title, string description, string metadata)
         {
-            // Values go into the query string as given, with no URL encoding, so text holding '&',
-            // '=', '#' or spaces changes how the server reads the query.
+            // Text values are URL-encoded before going into the query string, so '&', '=', '#' or
+            // spaces reach the server as given.
             string requestUrl = string.Format("{0}/{1}?jobTypeId={2}&title={3}&description={4}&metadata={5}",
-                JobApiUrl, "CreateJob", jobTypeId, title, description, metadata);
+                JobApiUrl, "CreateJob", jobTypeId, Uri.EscapeDataString(title ?? string.Empty),
+                Uri.EscapeDataString(description ?? string.Empty), Uri.EscapeDataString(metadata ?? string.Empty));
             var httpCommunication = new HTTPCommunication(UserName, Password, Domain);
 
             return httpCommunication.Get<string>(requestUrl);
@@ -214,7 +215,8 @@ namespace Galtarix.OmniPage.Server.ClientBase
             // priority is sent as its numeric value, so 0 is high, 1 normal and 2 low, not the
             // enum name.
             string requestUrl = string.Format("{0}/{1}?jobId={2}&timeToLiveSec={3}&priority={4}&conversionParameters={5}",
-                JobApiUrl, "StartJob", jobId, timeToLiveSec, (int)priority, conversionParameters);
+                JobApiUrl, "StartJob", jobId, timeToLiveSec, (int)priority,
+                Uri.EscapeDataString(conversionParameters ?? string.Empty));
             var httpCommunication = new HTTPCommunication(UserName, Password, Domain);
 
             return httpCommunication.Get<JobInfo>(requestUrl);
@@ -236,13 +238,15 @@ namespace Galtarix.OmniPage.Server.ClientBase
         public JobInfo StartJob(string jobId, int timeToLiveSec, OmniPage.Server.CommonMeta.JobPriority priority,
             string conversionParameters, int jobTypeId, string title, string description, string metadata)
         {
-            // Same query as the shorter StartJob plus the creation fields; the same lack of
-            // encoding applies to title, description, metadata and conversionParameters.
+            // Same query as the shorter StartJob plus the creation fields; title, description,
+            // metadata and conversionParameters are URL-encoded.
             string requestUrl =
                 string.Format(
                     "{0}/{1}?jobId={2}&timeToLiveSec={3}&priority={4}&conversionParameters={5}&jobTypeId={6}&title={7}&description={8}&metadata={9}",
-                    JobApiUrl, "StartJob", jobId, timeToLiveSec, (int)priority, conversionParameters, jobTypeId, title,
-                    description, metadata);
+                    JobApiUrl, "StartJob", jobId, timeToLiveSec, (int)priority,
+                    Uri.EscapeDataString(conversionParameters ?? string.Empty), jobTypeId,
+                    Uri.EscapeDataString(title ?? string.Empty), Uri.EscapeDataString(description ?? string.Empty),
+                    Uri.EscapeDataString(metadata ?? string.Empty));
             var httpCommunication = new HTTPCommunication(UserName, Password, Domain);
 
             return httpCommunication.Get<JobInfo>(requestUrl);

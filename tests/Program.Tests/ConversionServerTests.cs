@@ -47,8 +47,9 @@ namespace Program.Tests
         public void WholeJobUploadsByPathAndStreamAndDownloadsTheSameFiles()
         {
             Assert.Equal(CopyJob, client.GetJobTypes().Single().JobTypeId);
-            string id = client.CreateJob(CopyJob, "title", "two files", "meta");
+            string id = client.CreateJob(CopyJob, "title", "two files", "size=2&kind=#bin");
             Assert.Equal(JobState.Created, client.GetJobInfo(id).State);
+            Assert.Equal("size=2&kind=#bin", client.GetJobInfo(id).Metadata);
             client.SetJobDataDescription(id, new JobDataDescription { FileDescriptions = new[]
             {
                 new FileDescription { FileIndex = 0, FileType = 1, DocumentId = 1 },
