@@ -145,8 +145,8 @@ namespace Galtarix.OmniPage.Server.ClientBase
 
             using (WebClient webClient = CreateWebClient())
             {
-                // No Content-Type is set here, unlike Post, and the same type T is used for both
-                // the request body and the response.
+                webClient.Headers.Add("Content-Type", "application/json; charset=UTF-8");
+                // The same type T is used for both the request body and the response.
                 string responseString = webClient.UploadString(url, "PUT", requestBodyString);
                 return jsonSerializer.Deserialize(responseString);
             }
