@@ -71,7 +71,7 @@ namespace CSClassSamples
                     // Settings must outlive the document, because the document is created with
                     // them. Likewise the document must outlive the export at the end of this
                     // block.
-                    using (Document doc=new Document("SAMPLE53", DOCOPENMODE.COM_OPEN_READWRITE, settings))
+                    using (Document doc=new Document(null, DOCOPENMODE.COM_OPEN_READWRITE, settings))
                     {
                         // 1.2 LOAD THE FIRST PAGE OF THE SOURCE FILE
                         form.InfoMsgLn("Loading the specified English image -- Page.Page");

@@ -89,7 +89,7 @@ namespace Program.Tests
         [Fact]
         public void Sample53_FoundWordIsRedacted()
         {
-            string rtf = RunSample(53, new[] { "SAMPLE53.RTF", "SAMPLE53.OPD", "SAMPLE53" }, "Api > Number of pages=1", "INF > Redacting the found word -- Text.Redact");
+            string rtf = RunSample(53, new[] { "SAMPLE53.RTF", "SAMPLE53.OPD" }, "Api > Number of pages=1", "INF > Redacting the found word -- Text.Redact");
             Assert.Contains("ahead for two miles", rtf);
             Assert.Equal(1, rtf.Split(new[] { "STRAIGHT" }, System.StringSplitOptions.None).Length - 1);
         }
