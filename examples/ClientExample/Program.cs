@@ -1,4 +1,4 @@
-// Runs one job through the conversion-server client (004) from creation to download and delete:
+// Runs one job through the conversion-server client (ClientBase) from creation to download and delete:
 //   ClientExample.exe <file> [serverBaseUrl]   (the URL defaults to app.config's ServerUrl)
 using System;
 using System.IO;

@@ -1,7 +1,7 @@
-// Plain stand-in for the conversion server that 004's Client and StatusClient call. No conversion
+// Plain stand-in for the conversion server that ClientBase's Client and StatusClient call. No conversion
 // is done: its one job type copies each input file to the output. An HttpListener serves
 // api/job/* and api/status/GetDetailedStatus as bare JSON written with DataContractJsonSerializer
-// over 002/003's contract types (as 004's HTTPCommunication reads them), plus the upload and
+// over ConversionServiceMeta's and CommonMeta's contract types (as ClientBase's HTTPCommunication reads them), plus the upload and
 // download URLs it hands out (files/<jobId>/in|out/<index>, under its own base URL). Jobs live in
 // memory, their files in a folder (<folder>/<jobId>/in|out/<index>); notifications are recorded and
 // reported, never sent. Any 2xx answer is a success to the client and any other status an error;

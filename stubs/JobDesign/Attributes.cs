@@ -1,5 +1,5 @@
 // Small working replacement for the job-design framework: the attributes and property editors that
-// 005's CSDKParameters and 006's converters carry. Only DeveloperDisplayName keeps a value a caller
+// Kernel's CSDKParameters and Converters' converters carry. Only DeveloperDisplayName keeps a value a caller
 // reads; the others mark properties for a designer that this program does not have.
 using System;
 using System.Activities.Presentation.PropertyEditing;

@@ -1,5 +1,5 @@
 // Small working replacement for the job-design framework: the base classes of the settings trees
-// (005's Kernel.*/Formatter.* nodes, 006's converters and CSDKParameters) and the Integer marker.
+// (Kernel's Kernel.*/Formatter.* nodes, Converters' converters and CSDKParameters) and the Integer marker.
 // Plain public classes with a public parameterless constructor, so DataContractSerializer writes
 // and reads the trees by their public read/write properties.
 

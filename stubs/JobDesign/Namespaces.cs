@@ -1,4 +1,4 @@
-// Small working replacement for the job-design framework: namespaces that 005/006 files import
+// Small working replacement for the job-design framework: namespaces that Kernel and Converters files import
 // but take no type from. A namespace exists in an assembly only through a type in it.
 
 namespace Galtarix.OmniPageCSDK.IproPlus.JobDesign.BuiltIn.Attributes

@@ -1,14 +1,14 @@
 // Stands in for the recognition engine: the argument types of its PDF work.
 namespace Galtarix.OmniPageCSDK.ArgTypes
 {
-    /// <summary>Kernel.OcrMgr.PDF.ProcessingMode values (005's ProcessingModeEnum). The stand-in
+    /// <summary>Kernel.OcrMgr.PDF.ProcessingMode values (Kernel's ProcessingModeEnum). The stand-in
     /// reads a PDF page as its image: the text-only modes load no graphics (a white page).</summary>
     public enum PDF_PROC_MODE { PDF_PM_AUTO, PDF_PM_NORMAL, PDF_PM_GRAPHICS_ONLY, PDF_PM_TEXT_ONLY, PDF_PM_TEXT_ONLY_EXT, PDF_PM_AS_IMAGE }
 
-    /// <summary>Kernel.Imf.CompressionTradeOff values (005's CompressionTradeOffEnum).</summary>
+    /// <summary>Kernel.Imf.CompressionTradeOff values (Kernel's CompressionTradeOffEnum).</summary>
     public enum COMPRESSION_TRADEOFF { ADVANCED = 0, FAST = 1 }
 
-    /// <summary>Formatter.df.mode flags (005's modeEnum): style (3), headers and footers (4) and
+    /// <summary>Formatter.df.mode flags (Kernel's modeEnum): style (3), headers and footers (4) and
     /// heading (32) consolidation; essay mode is the three together (39).</summary>
     [System.Flags]
     public enum DocFormatter_Mode

@@ -1,5 +1,5 @@
 // Stands in for the recognition engine: the argument types of recognition, zones, direct-text
-// output, filters and dictionaries. Values follow the settings trees of 005 (Kernel.Chr,
+// output, filters and dictionaries. Values follow the settings trees of Kernel (Kernel.Chr,
 // Kernel.OcrMgr, Kernel.DTxt) where those have them.
 using System;
 

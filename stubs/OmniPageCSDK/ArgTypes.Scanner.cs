@@ -52,7 +52,7 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
     [System.Flags]
     public enum RSDLC { SCANNERDROPOUTCOLOR_NONE = 0, SCANNERDROPOUTCOLOR_RED = 1, SCANNERDROPOUTCOLOR_GREEN = 2, SCANNERDROPOUTCOLOR_BLUE = 4 }
 
-    /// <summary>Scanner error codes as Samples 17 and 18 compare them: "no scanner" is 005's
+    /// <summary>Scanner error codes as Samples 17 and 18 compare them: "no scanner" is Kernel's
     /// RSD_NODRIVER, "not available" its RSD_NOTCAPABLE (as Sample36 compares them by number).</summary>
     public enum OCRError { KSERR_SCAN_NODEVICESFOUND = (int)global::RECERR.RSD_NODRIVER, KSERR_SCAN_BUSY = (int)global::RECERR.RSD_NOTCAPABLE }
 

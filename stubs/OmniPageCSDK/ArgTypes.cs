@@ -1,6 +1,6 @@
 // Stands in for the recognition engine: the argument types (enums, structs, constants) that the
 // samples pass and read. Each holds only the members callers name; where a type mirrors a node of
-// 005's settings tree, its values are that node's values, so a cast carries the setting over.
+// Kernel's settings tree, its values are that node's values, so a cast carries the setting over.
 namespace Galtarix.OmniPageCSDK.ArgTypes
 {
     public struct RECT

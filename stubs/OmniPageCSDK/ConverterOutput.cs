@@ -1,5 +1,5 @@
 // Stands in for the recognition engine: the output converters. The pages' letters are written
-// through the converter chosen in OutputFormats.Current, with the settings its 006 object has
+// through the converter chosen in OutputFormats.Current, with the settings its Converters object has
 // (CodePage, LineBreaks, PageBreaks, OutputMode where it has them). RTF converters write a minimal
 // real RTF file; the XPS converters write an XPS package of the page images (Xps.cs), without the
 // text; the PDF converters write the page images with the recognized words as invisible text

@@ -1,5 +1,5 @@
 // Stands in for the recognition engine: its result codes and its exception. Values, symbols and
-// messages come from 005's recerr.cs (global::RECERR, the member names and Description texts); the
+// messages come from Kernel's recerr.cs (global::RECERR, the member names and Description texts); the
 // names the samples use are aliases of the code of the same meaning there.
 using System;
 using System.ComponentModel;

@@ -14,7 +14,7 @@ namespace Galtarix.OmniPageCSDK.RecPDF
     /// <summary>What kind of step failed.</summary>
     public enum RecPDFErrorType { FileError, FormatError, ParameterError, PageError }
 
-    /// <summary>A failed RecPDF call; ErrorCode is the engine's error code (005 recerr.cs).</summary>
+    /// <summary>A failed RecPDF call; ErrorCode is the engine's error code (Kernel's recerr.cs).</summary>
     public class RecAPIError : Exception
     {
         public RecPDFErrorType ErrorType { get; }

@@ -162,7 +162,7 @@ namespace Galtarix.OmniPageCSDK.Objects
         internal bool FromFeeder => source == RSDPS.SCANPROPPAPERSOURCE_FRONTADF;
 
         /// <summary>Scans one page: the glass page, or the next feeder page (an empty feeder gives
-        /// 005's RSD_NOPAPER), converted to the current settings; written back to a READWRITE file.</summary>
+        /// Kernel's RSD_NOPAPER), converted to the current settings; written back to a READWRITE file.</summary>
         internal Raster Scan()
         {
             string name = FromFeeder ? (feeder.Count > 0 ? feeder.Dequeue() : null) : glass;

@@ -1,5 +1,5 @@
 // Stands in for the recognition engine: the settings of its image and PDF output and PDF loading,
-// kept in 005's Kernel.Imf tree.
+// kept in Kernel's Kernel.Imf tree.
 namespace Galtarix.OmniPageCSDK.Objects
 {
     using Galtarix.OmniPageCSDK.ArgTypes;

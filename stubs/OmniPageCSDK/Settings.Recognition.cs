@@ -1,7 +1,7 @@
 // Stands in for the recognition engine: the recognition settings (languages, spell checking and the
 // user dictionary, character filters, module, trade-off, direct-text format, statistics), code page
 // conversions through System.Text.Encoding, and saving and resetting the settings trees. Each value
-// lives in its node of 005's Kernel tree where that has one.
+// lives in its node of Kernel's Kernel tree where that has one.
 namespace Galtarix.OmniPageCSDK.Objects
 {
     using System;

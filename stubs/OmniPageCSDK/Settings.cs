@@ -1,7 +1,7 @@
 // Stands in for the recognition engine: its settings. A SettingCollection holds one copy of each of
-// 005/006's settings trees (Kernel.*, Formatter.df.*, the OutputConverters); dotted names and the
+// Kernel's and Converters' settings trees (Kernel.*, Formatter.df.*, the OutputConverters); dotted names and the
 // typed properties read and write the tree settings, whose defaults are the trees' own. Output
-// format names and code page names are read off 006's converters.
+// format names and code page names are read off Converters' converters.
 namespace Galtarix.OmniPageCSDK.Objects
 {
     using System;
@@ -139,7 +139,7 @@ namespace Galtarix.OmniPageCSDK.Objects
         public Enum EnumValue { get => Get() as Enum; set => Set(value); }
     }
 
-    /// <summary>The output formats: the DeveloperDisplayNames of 006's OutputConverters.</summary>
+    /// <summary>The output formats: the DeveloperDisplayNames of Converters' OutputConverters.</summary>
     public partial class OutputFormats : IEnumerable<string>
     {
         static readonly Dictionary<string, PropertyInfo> converters = typeof(OutputConverters).GetProperties()

@@ -1,4 +1,4 @@
-// Stands in for the recognition engine: SettingCollection.ExecuteWorkflow. A workflow file is a 005
+// Stands in for the recognition engine: SettingCollection.ExecuteWorkflow. A workflow file is a Kernel
 // CSDKParameters saved as XML with DataContractSerializer; its steps run with the stand-in's own
 // calls on a document kept in memory. Prompts and proofreading are host UI and open no window: the
 // input is the file or folder in SP_LDI_PROMPTPATH, the output the path in SP_EXP_PROMPTPATH

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    /// <summary>The rules the engine stand-in rests on: settings in 005/006's trees, formats from
+    /// <summary>The rules the engine stand-in rests on: settings in Kernel's and Converters' trees, formats from
     /// OutputConverters, codes from recerr.cs.</summary>
     [Collection("viewer")]
     public class EngineRulesTests

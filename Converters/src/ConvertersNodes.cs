@@ -1,4 +1,4 @@
-// Converter settings classes that 006 names but no file held: the converter Converters.Text.Text
+// Converter settings classes that Converters names but no file held: the converter Converters.Text.Text
 // and six property groups of the PDF and DCsv converters. Written in the style of their siblings
 // (the converters, CellsProperty); no file names a setting of theirs, so they hold none.
 
