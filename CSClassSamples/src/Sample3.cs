@@ -33,9 +33,9 @@ namespace CSClassSamples
 
           // ROT_NO is only the starting value; it is replaced by the engine's current rotation
           // setting further down.
-          IMG_ROTATE      deskewAngle = IMG_ROTATE.ROT_NO;
+          IMG_ROTATE      rotation    = IMG_ROTATE.ROT_NO;
           IMG_DESKEW      deskewMode  = IMG_DESKEW.DSK_AUTO;
-          IMG_INVERT      autoInvert  = IMG_INVERT.INV_YES;
+          IMG_INVERT      inversion   = IMG_INVERT.INV_YES;
 
           try {
 
@@ -76,27 +76,27 @@ namespace CSClassSamples
                 form.InfoMsg("Get default image rotation -- SettingCollection.ImageRotation\n");
 
                 // This reads the engine's default rotation before it is overwritten below.
-                deskewAngle = settings.ImageRotation;
+                rotation = settings.ImageRotation;
 
-                form.ApiMsgLn("Current image rotation setting = "+deskewAngle.ToString());
+                form.ApiMsgLn("Current image rotation setting = "+rotation.ToString());
 
                 form.InfoMsg("Set image rotation -- SettingCollection.ImageRotation()\n");
 
-                deskewAngle = IMG_ROTATE.ROT_AUTO;
+                rotation = IMG_ROTATE.ROT_AUTO;
 
                 // ROT_AUTO lets the engine detect and correct the image orientation.
-                settings.ImageRotation = deskewAngle;
+                settings.ImageRotation = rotation;
 
                 form.InfoMsg("Set Inversion mode -- SettingCollection.ImageInvert\n");
 
                 // INV_YES is applied here, so the image is inverted during pre-processing.
-                settings.ImageInvert = autoInvert;
+                settings.ImageInvert = inversion;
 
                 form.InfoMsg("Get Image Inversion mode -- SettingCollection.ImageInvert\n");
 
-                autoInvert = settings.ImageInvert;
+                inversion = settings.ImageInvert;
 
-                form.ApiMsgLn("Current image inversion setting = "+autoInvert.ToString());
+                form.ApiMsgLn("Current image inversion setting = "+inversion.ToString());
 
                 form.InfoMsg("Image pre-processing using current settings -- Page.PreprocessImage\n");
 

@@ -54,7 +54,7 @@ namespace CSClassSamples
 		public static void RunSample (MainForm form)
 		{
 			const uint dwResolution = 300;
-			const uint cDeskewTime = 50;
+			const uint cBrightnessPercent = 50;
 			const RSDII bitsPerPixel = RSDII.RSD_BP_24PP;
 			
 			try
@@ -168,7 +168,7 @@ namespace CSClassSamples
 						if(scanner.MaxBrightness != 0)
 						{
 							form.InfoMsg("Set the scanning brightness -- Scanner.BrightnessInPercent\n");
-							scanner.BrightnessInPercent = cDeskewTime;
+							scanner.BrightnessInPercent = cBrightnessPercent;
 						}
 						// Change the following settings for color scanning:
 
@@ -213,21 +213,21 @@ namespace CSClassSamples
 							// Transform the original image from 300 to 100 dpi
 							newImgSize.cx /= 3;
 							newImgSize.cy /= 3;
-							using(Galtarix.OmniPageCSDK.Objects.Page tbPage = page[IMAGEINDEX.II_CURRENT].Transform(newImgSize, (ushort)IMG_BPP.BPP_24C))
+							using(Galtarix.OmniPageCSDK.Objects.Page colorPage = page[IMAGEINDEX.II_CURRENT].Transform(newImgSize, (ushort)IMG_BPP.BPP_24C))
 							{
 								// Image.Save saves image in IMF_JPEG format in a file. Color at 100 dpi
 								form.InfoMsg("Save the 100-dpi color image -- Image.Save\n");
-								tbPage[IMAGEINDEX.II_CURRENT].Save("Color100.jpg", IMF_FORMAT.IMF_JPEG, false, false);
+								colorPage[IMAGEINDEX.II_CURRENT].Save("Color100.jpg", IMF_FORMAT.IMF_JPEG, false, false);
 							}
 						
 							form.InfoMsg("Transform the 300-dpi color image to grayscale -- Image.Transform\n");
 							// This transform starts from the original 300-dpi page and not from
 							// the 100-dpi copy, so the grayscale image keeps full resolution.
-							using(Galtarix.OmniPageCSDK.Objects.Page bwPage = page[IMAGEINDEX.II_CURRENT].Transform((ushort)IMG_BPP.BPP_8G))
+							using(Galtarix.OmniPageCSDK.Objects.Page grayPage = page[IMAGEINDEX.II_CURRENT].Transform((ushort)IMG_BPP.BPP_8G))
 							{
 								// Save 300-dpi image to grayscale as JFIF
 								form.InfoMsg("Save the grayscale image -- Image.Save\n");
-								bwPage[IMAGEINDEX.II_CURRENT].Save("Gray.jpg", IMF_FORMAT.IMF_JFIF, false, false);
+								grayPage[IMAGEINDEX.II_CURRENT].Save("Gray.jpg", IMF_FORMAT.IMF_JFIF, false, false);
 							}
 						}
 					}

@@ -32,7 +32,7 @@ namespace CSClassSamples
 		{
 			// Only the deskewed copy is saved under this name. The page itself is not reloaded
 			// from this file, and recognition works on the corrected image in memory.
-			string sFileInputIma = "3D-DeskewInp.tif";
+			string sFileDeskewedImage = "3D-DeskewInp.tif";
 
 			try 
 			{
@@ -56,7 +56,7 @@ namespace CSClassSamples
 						form.InfoMsg("Saving deskew image -- Image.Save\n");
 						// This is saved before Recognize so the file shows the image exactly as it
 						// was after deskewing.
-						page[IMAGEINDEX.II_CURRENT].Save(Path.Combine(Directory.GetCurrentDirectory(),sFileInputIma), IMF_FORMAT.IMF_TIFF, false, false);
+						page[IMAGEINDEX.II_CURRENT].Save(Path.Combine(Directory.GetCurrentDirectory(),sFileDeskewedImage), IMF_FORMAT.IMF_TIFF, false, false);
 
 						// Recognize the deskewed image file.
 						form.InfoMsg("Recognizing the loaded bitmap -- Page.Recognize\n");

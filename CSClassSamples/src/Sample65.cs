@@ -43,7 +43,7 @@ namespace CSClassSamples
                 {
                     // Filled in by reference by the first dialog; if it is set, it replaces the
                     // default script for the two later runs.
-                    string xpsScriptString = null;
+                    string dialogScript = null;
 
                     //
                     // test use SET UI
@@ -62,7 +62,7 @@ namespace CSClassSamples
                         }
 
                         form.InfoMsg("Call SET dialog for the added page -- Document.SETDialog\n");
-                        document.SETDialog(form.Handle, null, null, ref xpsScriptString);
+                        document.SETDialog(form.Handle, null, null, ref dialogScript);
 
                         // Restored right after the dialog so the relative output file names below
                         // are written into the starting directory.
@@ -79,11 +79,11 @@ namespace CSClassSamples
                     //
                     // test use SET UI with a script
                     //
-                    string clean_delete_scripts = "Sample65.ipp";
+                    string enhancementScript = "Sample65.ipp";
                     // When the first dialog returns no script, the default script file named above
                     // is used.
-                    if (!string.IsNullOrEmpty(xpsScriptString))
-                        clean_delete_scripts = xpsScriptString;
+                    if (!string.IsNullOrEmpty(dialogScript))
+                        enhancementScript = dialogScript;
                     form.InfoMsg("Create document in the temp directory -- Document.Document\n");
                     using (Document document = new Document("sample65.opd", DOCOPENMODE.DOCOM_CREATE, settings))
                     {
@@ -96,7 +96,7 @@ namespace CSClassSamples
                         }
 
                         form.InfoMsg("Call SET dialog with a predefined template for the added page -- Document.SETDialog\n");
-                        document.SETDialog(form.Handle, new int[] { 0 }, clean_delete_scripts, ref xpsScriptString);
+                        document.SETDialog(form.Handle, new int[] { 0 }, enhancementScript, ref dialogScript);
 
                         Directory.SetCurrentDirectory(sampleSrc);
 
@@ -125,7 +125,7 @@ namespace CSClassSamples
                         form.InfoMsg("Execute SET without UI for the added page -- Document.ExecuteSET\n");
                         // The same script as the second run is applied with no dialog, so results
                         // can be compared with SAMPLE65_2.jpg.
-                        document.ExecuteSET(new int[] { 0 }, clean_delete_scripts); // Pages begin from 0
+                        document.ExecuteSET(new int[] { 0 }, enhancementScript); // Pages begin from 0
 
                         Directory.SetCurrentDirectory(sampleSrc);
 

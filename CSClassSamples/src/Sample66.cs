@@ -31,9 +31,9 @@ namespace CSClassSamples
             string CUR_DIR = System.IO.Directory.GetCurrentDirectory();
 
             /* LOCAL VARIABLES */
-            string INPUT1IN;
-            string OUTPUT1OPg;
-            string OUTPUT1OTe;
+            string inputFile;
+            string pageRotatedFile;
+            string textRotatedFile;
 
             try 
             {
@@ -58,26 +58,26 @@ namespace CSClassSamples
                 using ( SettingCollection settings = new SettingCollection() )
                 {
                     /* ASSEMBLING PATHNAMES OF THE INPUT/OUPUT FILES */
-                    INPUT1IN = Path.Combine(CUR_DIR, "1col.pdf");
-                    OUTPUT1OPg = Path.Combine(CUR_DIR, "SAMPLE66_ROT_PAGE.PDF");
-                    OUTPUT1OTe = Path.Combine(CUR_DIR, "SAMPLE66_ROT_TEXT.PDF");
+                    inputFile = Path.Combine(CUR_DIR, "1col.pdf");
+                    pageRotatedFile = Path.Combine(CUR_DIR, "SAMPLE66_ROT_PAGE.PDF");
+                    textRotatedFile = Path.Combine(CUR_DIR, "SAMPLE66_ROT_TEXT.PDF");
 
-                    /* COPY THE INPUT1IN FILE TO MAKE READ-WRITE */
+                    /* COPY THE INPUT FILE TO MAKE READ-WRITE */
                     form.InfoMsg("copy the input file:" + "\n");
                     // Each output starts as a copy of the input because MakeSearchable writes into
                     // an existing PDF. The overwrite flag lets a rerun replace earlier outputs.
-                    File.Copy( INPUT1IN, OUTPUT1OPg, true );
+                    File.Copy( inputFile, pageRotatedFile, true );
                     // Clears any read-only bit carried over from the input, so the copy can be
                     // written to later.
-                    File.SetAttributes(OUTPUT1OPg, File.GetAttributes(OUTPUT1OPg) & ~FileAttributes.ReadOnly);
-                    File.Copy( INPUT1IN, OUTPUT1OTe, true );
-                    File.SetAttributes(OUTPUT1OTe, File.GetAttributes(OUTPUT1OTe) & ~FileAttributes.ReadOnly);
+                    File.SetAttributes(pageRotatedFile, File.GetAttributes(pageRotatedFile) & ~FileAttributes.ReadOnly);
+                    File.Copy( inputFile, textRotatedFile, true );
+                    File.SetAttributes(textRotatedFile, File.GetAttributes(textRotatedFile) & ~FileAttributes.ReadOnly);
                     
                     /* LOAD A PDF FILE & AUTO PREPROCESS */
                     form.InfoMsg( "load & preprocess image:" + "\n" );
                     // The page loads from the first copy rather than the input, so the input file
                     // itself is never written.
-                    using( Page page = new Page( OUTPUT1OPg, RecAPIConstants.IMGF_FIRSTPAGE, settings, false ) )
+                    using( Page page = new Page( pageRotatedFile, RecAPIConstants.IMGF_FIRSTPAGE, settings, false ) )
                     {
                         /* PREPROCESS PAGE */
                         form.InfoMsg("Preprocess page -- Page.Preprocess" + "\n");
@@ -93,13 +93,13 @@ namespace CSClassSamples
                         form.InfoMsg("make page searchable [rotate page]:" + "\n");
                         // The RECOGNIZED image carries the preprocessing changes, so this output
                         // holds the rotated page image.
-                        page[IMAGEINDEX.RECOGNIZED].MakeSearchable( OUTPUT1OPg, 0 );
+                        page[IMAGEINDEX.RECOGNIZED].MakeSearchable( pageRotatedFile, 0 );
                         
                         /* MAKE ORIGINAL PAGE SEARCHABLE */                        
                         form.InfoMsg("make page searchable [rotate the text to the page]:" + "\n");
                         // The ORIGINAL image keeps the page as loaded, so in this output the text
                         // is placed to fit the unrotated page.
-                        page[IMAGEINDEX.ORIGINAL].MakeSearchable( OUTPUT1OTe, 0 );
+                        page[IMAGEINDEX.ORIGINAL].MakeSearchable( textRotatedFile, 0 );
                     }
                 }
             }

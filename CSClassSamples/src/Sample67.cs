@@ -29,9 +29,9 @@ namespace CSClassSamples
             string CUR_DIR = System.IO.Directory.GetCurrentDirectory();
 
             /* LOCAL VARIABLES */
-            string INPUT1;
-            string OUTPUT1OPg;
-            string OUTPUT1OTe;
+            string inputFile;
+            string pageRotatedFile;
+            string textRotatedFile;
 
             try 
             {
@@ -53,9 +53,9 @@ namespace CSClassSamples
                 using ( SettingCollection settings = new SettingCollection() )
                 {
                     /* ASSEMBLING PATHNAMES OF THE INPUT/OUPUT FILES */
-                    INPUT1 = Path.Combine(CUR_DIR, strInput);
-                    OUTPUT1OPg = Path.Combine(CUR_DIR, "SAMPLE67_ROT_PAGE.PDF");
-                    OUTPUT1OTe = Path.Combine(CUR_DIR, "SAMPLE67_ROT_TEXT.PDF");
+                    inputFile = Path.Combine(CUR_DIR, strInput);
+                    pageRotatedFile = Path.Combine(CUR_DIR, "SAMPLE67_ROT_PAGE.PDF");
+                    textRotatedFile = Path.Combine(CUR_DIR, "SAMPLE67_ROT_TEXT.PDF");
 
                     /* SET DTXT OUTPUT FORMAT */
                     form.InfoMsg("set DTXT output format" + "\n");
@@ -73,7 +73,7 @@ namespace CSClassSamples
                     form.InfoMsg( "load compressed JPEG stream:" + "\n");
                     // The stream flags set on the settings above must already be in place here,
                     // because they govern how the file is read while this page loads.
-                    using( Page page = new Page( INPUT1, RecAPIConstants.IMGF_FIRSTPAGE, settings, true ) )
+                    using( Page page = new Page( inputFile, RecAPIConstants.IMGF_FIRSTPAGE, settings, true ) )
                     {
                         page.Preprocess();
 
@@ -87,13 +87,13 @@ namespace CSClassSamples
                         form.InfoMsg("put both original JPEG stream and recognized text to the PDF [rotate page]:" + "\n");
                         // Writes the RECOGNIZED image, which includes the preprocessing rotation,
                         // as the rotated-page variant.
-                        page[IMAGEINDEX.RECOGNIZED].Convert2DTXT(OUTPUT1OPg);
+                        page[IMAGEINDEX.RECOGNIZED].Convert2DTXT(pageRotatedFile);
                         
                         /* MAKE ORIGINAL PAGE SEARCHABLE */                        
                         form.InfoMsg("put both original JPEG stream and recognized text to the PDF [rotate the text]:" + "\n");
                         // Writes the ORIGINAL image, so in this variant the text is fitted to the
                         // page as loaded.
-                        page[IMAGEINDEX.ORIGINAL].Convert2DTXT(OUTPUT1OTe);
+                        page[IMAGEINDEX.ORIGINAL].Convert2DTXT(textRotatedFile);
                     }
                 }
             }
