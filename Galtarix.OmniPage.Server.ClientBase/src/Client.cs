@@ -124,8 +124,7 @@ namespace Galtarix.OmniPage.Server.ClientBase
             // A new HTTPCommunication is built on every call; it only holds the credentials, and
             // each request gets its own WebClient.
             var httpCommunication = new HTTPCommunication(UserName, Password, Domain);
-            var jobTypes = httpCommunication.Get<JobType[]>(requestUrl);
-            return jobTypes;
+            return httpCommunication.Get<JobType[]>(requestUrl);
         }
 
         /// <summary>
@@ -161,10 +160,7 @@ namespace Galtarix.OmniPage.Server.ClientBase
             var httpCommunication = new HTTPCommunication(UserName, Password, Domain);
             // Sent as a JSON body rather than in the query string; a null job is posted as an
             // empty body.
-            var jobInfo = httpCommunication.Post<JobModel, JobInfo>(job, requestUrl);
-            
-            return jobInfo;
-            
+            return httpCommunication.Post<JobModel, JobInfo>(job, requestUrl);
         }
 
         /// <summary>
@@ -205,14 +201,14 @@ namespace Galtarix.OmniPage.Server.ClientBase
         /// </summary>
         /// <param name="jobId">Job's identifier.</param>
         /// <param name="timeToLiveSec">Timeout for job execution in seconds.</param>
-        /// <param name="priority">Job's priority (0 - high, 1 - normal, 2 - low).</param>
+        /// <param name="priority">Job's priority (0 - low, 1 - medium, 2 - high).</param>
         /// <param name="conversionParameters">Conversion parameters.</param>
         /// <returns>Job info.</returns>
         /// <exception cref="System.Net.WebException">Failed to access the specified OmniPage Server.</exception>
         public JobInfo StartJob(string jobId, int timeToLiveSec, OmniPage.Server.CommonMeta.JobPriority priority,
             string conversionParameters)
         {
-            // priority is sent as its numeric value, so 0 is high, 1 normal and 2 low, not the
+            // priority is sent as its numeric value, so 0 is low, 1 medium and 2 high, not the
             // enum name.
             string requestUrl = string.Format("{0}/{1}?jobId={2}&timeToLiveSec={3}&priority={4}&conversionParameters={5}",
                 JobApiUrl, "StartJob", jobId, timeToLiveSec, (int)priority,
@@ -227,7 +223,7 @@ namespace Galtarix.OmniPage.Server.ClientBase
         /// </summary>
         /// <param name="jobId">Job's identifier.</param>
         /// <param name="timeToLiveSec">Timeout for job execution in seconds.</param>
-        /// <param name="priority">Job's priority (0 - high, 1 - normal, 2 - low).</param>
+        /// <param name="priority">Job's priority (0 - low, 1 - medium, 2 - high).</param>
         /// <param name="conversionParameters">Conversion parameters.</param>
         /// <param name="jobTypeId">Job type id.</param>
         /// <param name="title">Job title.</param>

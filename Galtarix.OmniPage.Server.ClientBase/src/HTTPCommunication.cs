@@ -106,7 +106,7 @@ namespace Galtarix.OmniPage.Server.ClientBase
             {
                 webClient.Headers.Add("Content-Type", "application/json; charset=UTF-8");
                 // The response is read so the request completes; its content is never used.
-                string responseString = webClient.UploadString(url, "POST", requestBodyString);
+                webClient.UploadString(url, "POST", requestBodyString);
             }
         }
 
@@ -176,9 +176,9 @@ namespace Galtarix.OmniPage.Server.ClientBase
     {
         public string Serialize(T obj)
         {
-            var dataContractJsonSeriaizer = new DataContractJsonSerializer(typeof (T));
+            var dataContractJsonSerializer = new DataContractJsonSerializer(typeof (T));
             var memoryStream = new MemoryStream();
-            dataContractJsonSeriaizer.WriteObject(memoryStream, obj);
+            dataContractJsonSerializer.WriteObject(memoryStream, obj);
             // Rewinds after writing so the reader starts at the beginning of the JSON.
             memoryStream.Position = 0;
             // StreamReader decodes as UTF-8, which matches the UTF-8 output of
@@ -190,7 +190,7 @@ namespace Galtarix.OmniPage.Server.ClientBase
         {
             try
             {
-                var dataContractJsonSeriaizer = new DataContractJsonSerializer(typeof (T));
+                var dataContractJsonSerializer = new DataContractJsonSerializer(typeof (T));
                 var memoryStream = new MemoryStream();
                 // StreamWriter writes UTF-8 without a byte order mark, which is what ReadObject
                 // expects.
@@ -200,7 +200,7 @@ namespace Galtarix.OmniPage.Server.ClientBase
                 // see an empty or cut-off input.
                 writer.Flush();
                 memoryStream.Position = 0;
-                return (T) dataContractJsonSeriaizer.ReadObject(memoryStream);
+                return (T) dataContractJsonSerializer.ReadObject(memoryStream);
             }
             catch (Exception ex)
             {

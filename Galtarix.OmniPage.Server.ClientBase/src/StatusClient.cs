@@ -96,8 +96,7 @@ namespace Galtarix.OmniPage.Server.ClientBase
         {
             string requestUrl = string.Format("{0}/{1}", StatusApiUrl, "GetDetailedStatus");
             var httpCommunication = new HTTPCommunication(UserName, Password, Domain);
-            var statusInfo = httpCommunication.Get<StatusInfo>(requestUrl);
-            return statusInfo;
+            return httpCommunication.Get<StatusInfo>(requestUrl);
         }
 
         #endregion
