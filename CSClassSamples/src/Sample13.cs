@@ -49,7 +49,7 @@ namespace CSClassSamples
                     * Initialize the engine and scan the               *
                     * current directory for input images                *
                     * (also set the default settings of the specified   *
-                    * SettingsCollection to those that describe the     *
+                    * SettingCollection to those that describe the      *
                     * current loaded (empty) template).                 *
                     *                                                   *
                     *****************************************************
@@ -112,12 +112,10 @@ namespace CSClassSamples
                     string[] strFilesToProcess = {Path.GetFullPath("SAMPLE1.TIF"),
                                                      Path.GetFullPath("SAMPLE2.TIF"),
                                                      Path.GetFullPath("SAMPLE3.TIF")};
-                    // This value is computed but never used; the same path is built again as the
-                    // call's argument.
                     string strOutputFile = Path.GetFullPath(strOutput);
                     // Paths are resolved against the current directory, and the three inputs go
                     // into one output file.
-                    settings.ProcessPages(Path.GetFullPath(strOutput), strFilesToProcess);
+                    settings.ProcessPages(strOutputFile, strFilesToProcess);
                 }
             }
             catch(Exception e)

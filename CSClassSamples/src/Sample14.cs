@@ -53,7 +53,7 @@ namespace CSClassSamples
 				 * Initialize the engine and scan the                *
 				 * current directory for input images                *
                  * (also set the default settings of the specified   *
-                 * SettingsCollection to those that describe the     *
+                 * SettingCollection to those that describe the      *
                  * current loaded (empty) template).                 *
 				 *                                                   *
 				 *****************************************************

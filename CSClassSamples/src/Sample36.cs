@@ -239,7 +239,7 @@ namespace CSClassSamples
 				if(ex is Galtarix.OmniPageCSDK.Objects.CSDKException)
 				{
 					Galtarix.OmniPageCSDK.Objects.CSDKException e = ex as Galtarix.OmniPageCSDK.Objects.CSDKException;
-					// The codes are compared as signed ints, because these HRESIFT-style values
+					// The codes are compared as signed ints, because these HRESULT-style values
 					// are above int.MaxValue. That is why unchecked is needed.
 					if((int)e.Code == unchecked((int)0x8004C518)) // scanner cable lost
 						form.ErrMsgLn("Connect and turn on the scanner and " +   "select it by the Scanner Setup Wizard\n");
