@@ -44,7 +44,7 @@ namespace CSClassSamples
 				form.InfoMsg("Check whether the HNR recognition module is available -- Engine.ModulesInfo" + "\n");
 				// ModulesInfo is indexed by module position; a version of zero or less means the
 				// HNR module cannot be used, so the sample stops before any zone refers to RM_HNR.
-				if (Engine.ModulesInfo[5].Version <= 0)
+				if (Engine.ModulesInfo[(int)KRECMODULES.REC_HNR].Version <= 0)
 				{
 					form.ErrMsgLn("The HNR handprint recognition module is not installed.");
 					return; // exit
@@ -77,7 +77,7 @@ namespace CSClassSamples
 						zone.type = ZONETYPE.WT_FLOW;
 						zone.chk_sect = "";
 						zone.chk_fn = null;
-						zone.chk_control = 0;
+						zone.chk_control = CHKCONTROL.CHKC_DEFAULT;
 						zone.userdata = 0;
 
 						form.InfoMsg("Inserting a zone -- UserZones.InsertInputZone" + "\n");

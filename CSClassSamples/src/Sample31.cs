@@ -45,7 +45,7 @@ namespace CSClassSamples
 				form.InfoMsg("Check whether the RER recognition module is available -- Engine.ModulesInfo" + "\n");
 				// Index 13 is the RER module slot; a version of zero or less means it is missing,
 				// and the zone below depends on it.
-				if (Engine.ModulesInfo[13].Version <= 0)
+				if (Engine.ModulesInfo[(int)KRECMODULES.REC_RER].Version <= 0)
 				{
 					form.ErrMsgLn("The RER handprint recognition module is not installed.");
 					return; // exit
@@ -78,7 +78,7 @@ namespace CSClassSamples
 						zone.type = ZONETYPE.WT_FLOW;
 						zone.chk_sect = "";
 						zone.chk_fn = null;
-						zone.chk_control = 0;
+						zone.chk_control = CHKCONTROL.CHKC_DEFAULT;
 						zone.userdata = 0;
 
 						form.InfoMsg("Inserting a zone -- UserZones.InsertInputZone" + "\n");

@@ -46,7 +46,7 @@ namespace CSClassSamples
 				// the OMR recognition module must be installed.
 				form.InfoMsg("Check whether the OMR recognition module is available -- Engine.ModulesInfo" + "\n");
 				// Index 4 is the OMR module slot; without it the checkbox zones cannot be read.
-				if (Engine.ModulesInfo[4].Version <= 0)
+				if (Engine.ModulesInfo[(int)KRECMODULES.REC_OMR].Version <= 0)
 				{
 					form.ErrMsgLn("The OMR checkmark recognition module is not installed.");
 					return; // exit

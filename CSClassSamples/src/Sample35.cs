@@ -44,7 +44,7 @@ namespace CSClassSamples
 				form.InfoMsg("Decide whether the recognition module is available -- RecGetModulesInfo()" + "\n");
 				// Index 3 is the bar code module slot; a version of zero or less means the module
 				// is absent or unlicensed.
-				if (Engine.ModulesInfo[3].Version <= 0)
+				if (Engine.ModulesInfo[(int)KRECMODULES.REC_BAR].Version <= 0)
 				{
 					form.ErrMsgLn("The BAR bar code module is not available !");
 					form.ErrMsgLn("Possible reasons are:");

@@ -49,7 +49,7 @@ namespace CSClassSamples
 				//If the CSDK Engine initializes without trouble, the property returns NOERROR or a warning code.
 				//Reference it before using CompletionStatus.NewOcrFiles(),
 				//or any other functions that call the CS engine or create new OCR Error Files
-				if((int)Engine.RECERR == 312324) // module initialization warning
+				if(Engine.RECERR == RECERR.API_INIT_WARN) // module initialization warning
 				{
 					// One or more recognition modules haven't been initialized properly.
 					form.InfoMsg("Module initialization warning. One or more\n");

@@ -53,7 +53,7 @@ namespace CSClassSamples
                                 form.InfoMsg("Setting trade-off level directly -- SettingNode.IntValue\n");
                                 // The trade-off is set after preprocessing but before Recognize,
                                 // which is the step it affects.
-                                coll["Kernel.OcrMgr.TradeOff"].IntValue = 2;
+                                coll["Kernel.OcrMgr.TradeOff"].IntValue = (int)RMTRADEOFF.TO_FAST;
                                 
                                 form.InfoMsg("Recognizing the page -- Page.Recognize\n");
                                 page.Recognize();

@@ -59,7 +59,7 @@ namespace CSClassSamples
                 // Index 3 is assumed to be the barcode module. The version is printed without
                 // checking that the module is actually available.
                 form.ApiMsgLn("The RM_BAR module is available. Version : " + 
-                    Engine.ModulesInfo[3].Version.ToString());
+                    Engine.ModulesInfo[(int)KRECMODULES.REC_BAR].Version.ToString());
 
                 using ( SettingCollection settings = new SettingCollection() )
                 {

@@ -71,38 +71,38 @@ namespace CSClassSamples
         public static SAM74_OPS[] Sample74_Ops =
         {
             new SAM74_OPS( "Essay mode - docx", "Sample74_Essay.docx",
-                           (DocFormatter_Mode)DocFormatter_Mode.DF_ESSAYMODE,
+                           DocFormatter_Mode.DF_ESSAYMODE,
                            OUTPUTLEVEL.OL_AUTO,                    
                            "Converters.Text.DocXEssay", null 
                          ),
             new SAM74_OPS( "Essay mode - rtf", "Sample74_Essay.rtf",
-                           (DocFormatter_Mode)DocFormatter_Mode.DF_ESSAYMODE,
+                           DocFormatter_Mode.DF_ESSAYMODE,
                            OUTPUTLEVEL.OL_AUTO,                    
                            "Converters.Text.Rtf2000Essay", null 
                          ),
             new SAM74_OPS( "Essay mode - htm", "Sample74_Essay.htm",
-                           (DocFormatter_Mode)DocFormatter_Mode.DF_ESSAYMODE,
+                           DocFormatter_Mode.DF_ESSAYMODE,
                            OUTPUTLEVEL.OL_AUTO,                    
                            "Converters.Text.Html50Essay" , null
                          ),
             new SAM74_OPS( "All the essay mode bits again - but using default converter flags of DocX", "Sample74_All.docx",
-                           (DocFormatter_Mode)DocFormatter_Mode.DF_ESSAYMODE | DocFormatter_Mode.DF_ESSAYMODE_STYLECONSOLIDATION 
+                           DocFormatter_Mode.DF_ESSAYMODE | DocFormatter_Mode.DF_ESSAYMODE_STYLECONSOLIDATION 
                                              | DocFormatter_Mode.DF_ESSAYMODE_HEADINGCONSOLIDATION | DocFormatter_Mode.DF_ESSAYMODE_HEADERSFOOTERS,
                            OUTPUTLEVEL.OL_RFP,                    
                            "Converters.Text.DocX", "Styles"
                          ),
             new SAM74_OPS( "Style consolidation only", "Sample74_Style.docx",
-                           (DocFormatter_Mode)DocFormatter_Mode.DF_STYLES_ALL,
+                           DocFormatter_Mode.DF_STYLES_ALL,
                            OUTPUTLEVEL.OL_RFP,                    
                            "Converters.Text.DocX", "Styles"
                          ),
             new SAM74_OPS( "Heading consolidation only", "Sample74_Heading.docx",
-                           (DocFormatter_Mode)DocFormatter_Mode.DF_HEADINGCONSOLIDATION, 
+                           DocFormatter_Mode.DF_HEADINGCONSOLIDATION, 
                            OUTPUTLEVEL.OL_RFP,
                            "Converters.Text.DocX", "Styles"
                          ),
             new SAM74_OPS( "Headers/Footers only", "Sample74_HeadersFooters.docx",
-                           (DocFormatter_Mode)DocFormatter_Mode.DF_HEADERSFOOTERS,
+                           DocFormatter_Mode.DF_HEADERSFOOTERS,
                            OUTPUTLEVEL.OL_TRUEPAGE,                    
                            "Converters.Text.DocX", null 
                          ),
@@ -157,7 +157,7 @@ namespace CSClassSamples
                 
             // OL_AUTO means "leave the level unset"; the Essay entries use it so that the
             // converter's own level applies.
-            if ((int)outLevel != (int)OUTPUTLEVEL.OL_AUTO)
+            if (outLevel != OUTPUTLEVEL.OL_AUTO)
             {
                 string strLevelInfo = "    Set output level: ";
                 // Only OL_RFP and OL_TRUEPAGE get a name in the log; any other level is still
@@ -179,8 +179,7 @@ namespace CSClassSamples
             // "Styles" gives "Converters.Text.DocX.Styles".
             if (convFlag != null)
             {
-                string strConvFlag = converter;
-                strConvFlag = strConvFlag + "." + convFlag;
+                string strConvFlag = converter + "." + convFlag;
                 form.InfoMsg("    Set " + strConvFlag + " = true\n");
                 settings[strConvFlag].IntValue = 1;  // true
             }
@@ -213,9 +212,9 @@ namespace CSClassSamples
                 // Get engine instance + Initialize RECognition Engine
                 form.InfoMsg("Initializing RecApiPlus -- please read documentation about the proper sequence\n");
                 Engine.Init(null, null, true, null);
-                // 0x4C404 is treated only as a warning that some modules are missing; running
+                // API_INIT_WARN is treated only as a warning that some modules are missing; running
                 // continues regardless.
-                if ((int)Engine.RECERR == 0x4C404)
+                if (Engine.RECERR == RECERR.API_INIT_WARN)
                 {
                     form.InfoMsg("Module initialization warning. One or more\n");
                     form.InfoMsg("recognition modules haven't been initialized properly.\n");
@@ -241,7 +240,7 @@ namespace CSClassSamples
                             if (SAM74_ReadDoc(form, settings, strInput, hDoc) == false)
                                 break;
 
-                            form.InfoMsg((string)Sample74_Ops[i].explanatory + "\n");
+                            form.InfoMsg(Sample74_Ops[i].explanatory + "\n");
 
                             // The old result is deleted first, so a file left over from an earlier
                             // run is never mistaken for this run's output.

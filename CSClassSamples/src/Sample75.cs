@@ -42,7 +42,7 @@ namespace CSClassSamples
                 // Get engine instance + Initialize RECognition Engine
                 form.InfoMsg("Initializing RecApiPlus -- please read documentation about the proper sequence\n");
                 Engine.Init(null, null, true, null);
-                if ((int)Engine.RECERR == 0x4C404)
+                if (Engine.RECERR == RECERR.API_INIT_WARN)
                 {
                     form.InfoMsg("Module initialization warning. One or more\n");
                     form.InfoMsg("recognition modules haven't been initialized properly.\n");

@@ -42,7 +42,7 @@ namespace CSClassSamples
                 form.InfoMsg("Initializing the ENGine -- Engine.Init\n");
                 Engine.Init(null, null, true, null);
                 // OmniPage Engine.RECERR checking
-                if ((int)Engine.RECERR == 0x4C404)
+                if (Engine.RECERR == RECERR.API_INIT_WARN)
                 {
                     form.InfoMsg("Module initialization warning. One or more\n");
                     form.InfoMsg("recognition modules haven't been initialized properly.\n");

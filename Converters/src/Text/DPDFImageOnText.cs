@@ -73,7 +73,7 @@ namespace Converters.Text
 			_Linearized = false;
 			// 0 is the value of UseMRCEnum.di, so the default is no MRC, matching the DefaultValue
 			// on UseMRC.
-			_UseMRC = 0;
+			_UseMRC = UseMRCEnum.di;
 		}
 
 		[DisplayName("File options")]
