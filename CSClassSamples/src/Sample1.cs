@@ -175,9 +175,9 @@ namespace CSClassSamples
 					//
 					form.InfoMsg("Getting error information -- RecErr.GetErrorInfo\n");
 					string ErrSymbol = null;
-					RETCODEINFO ErrCode = 
+					RETCODEINFO ErrCategory = 
 						Objects.CSDKException.GetErrorInfo(Engine.RECERR, out ErrSymbol);
-					form.ApiMsgLn("Error category: " + ErrCode);
+					form.ApiMsgLn("Error category: " + ErrCategory);
 					form.ApiMsgLn("Error symbol:    " + ErrSymbol);
 
 

@@ -50,7 +50,7 @@ namespace CSClassSamples
         /// The template is saved and later reloaded under this same name, so both uses must keep
         /// the same value.
         /// </summary>
-        static string sTempName = "Form01";
+        static string sTemplateName = "Form01";
 
         /// <summary>
         /// Runs the whole form-processing flow once: learn a template from the blank master, apply
@@ -175,9 +175,9 @@ namespace CSClassSamples
                              */
                             form.InfoMsg("Save Form Template -- Page.SaveFormTemplate" + "\n");
 
-                            // The template is written under sTempName, and FormTemplatePage later
+                            // The template is written under sTemplateName, and FormTemplatePage later
                             // reads it back by the same name, so the save has to finish first.
-                            pageMaster.SaveFormTemplate(sTempName);
+                            pageMaster.SaveFormTemplate(sTemplateName);
 
                             /****************************************************
                              *                                                  *
@@ -204,7 +204,7 @@ namespace CSClassSamples
                             form.InfoMsg("Load And Create A Form Template Page -- FormTemplatePage.FormTemplatePage" + "\n");                            
                             // The template page is disposed right after it is applied, so it only
                             // has to live as long as the ApplyFormTemplate call.
-                            using(FormTemplatePage formTemplPage = new FormTemplatePage(sTempName, settings))
+                            using(FormTemplatePage formTemplPage = new FormTemplatePage(sTemplateName, settings))
                             {
 
                                 /*********************************************************
