@@ -74,7 +74,7 @@ namespace Program.Tests
         [Fact]
         public void ZonesSavedAndLoadedAgainAreTheSameZones()
         {
-            string file = Path.Combine(Path.GetTempPath(), "issue7-zones.zon");
+            string file = Path.Combine(Path.GetTempPath(), "saved-zones.zon");
             using (var page = new Page(Path.Combine(Dir, "MIXED.TIF"), 0, null))
             using (var again = new Page(Path.Combine(Dir, "MIXED.TIF"), 0, null))
             {
