@@ -141,8 +141,7 @@ namespace Galtarix.OmniPage.Server.ClientBase
             // Text values are URL-encoded before going into the query string, so '&', '=', '#' or
             // spaces reach the server as given.
             string requestUrl = string.Format("{0}/{1}?jobTypeId={2}&title={3}&description={4}&metadata={5}",
-                JobApiUrl, "CreateJob", jobTypeId, Uri.EscapeDataString(title ?? string.Empty),
-                Uri.EscapeDataString(description ?? string.Empty), Uri.EscapeDataString(metadata ?? string.Empty));
+                JobApiUrl, "CreateJob", jobTypeId, QueryValue(title), QueryValue(description), QueryValue(metadata));
             var httpCommunication = new HTTPCommunication(UserName, Password, Domain);
 
             return httpCommunication.Get<string>(requestUrl);
@@ -211,8 +210,7 @@ namespace Galtarix.OmniPage.Server.ClientBase
             // priority is sent as its numeric value, so 0 is low, 1 medium and 2 high, not the
             // enum name.
             string requestUrl = string.Format("{0}/{1}?jobId={2}&timeToLiveSec={3}&priority={4}&conversionParameters={5}",
-                JobApiUrl, "StartJob", jobId, timeToLiveSec, (int)priority,
-                Uri.EscapeDataString(conversionParameters ?? string.Empty));
+                JobApiUrl, "StartJob", jobId, timeToLiveSec, (int)priority, QueryValue(conversionParameters));
             var httpCommunication = new HTTPCommunication(UserName, Password, Domain);
 
             return httpCommunication.Get<JobInfo>(requestUrl);
@@ -239,10 +237,8 @@ namespace Galtarix.OmniPage.Server.ClientBase
             string requestUrl =
                 string.Format(
                     "{0}/{1}?jobId={2}&timeToLiveSec={3}&priority={4}&conversionParameters={5}&jobTypeId={6}&title={7}&description={8}&metadata={9}",
-                    JobApiUrl, "StartJob", jobId, timeToLiveSec, (int)priority,
-                    Uri.EscapeDataString(conversionParameters ?? string.Empty), jobTypeId,
-                    Uri.EscapeDataString(title ?? string.Empty), Uri.EscapeDataString(description ?? string.Empty),
-                    Uri.EscapeDataString(metadata ?? string.Empty));
+                    JobApiUrl, "StartJob", jobId, timeToLiveSec, (int)priority, QueryValue(conversionParameters), jobTypeId,
+                    QueryValue(title), QueryValue(description), QueryValue(metadata));
             var httpCommunication = new HTTPCommunication(UserName, Password, Domain);
 
             return httpCommunication.Get<JobInfo>(requestUrl);
@@ -427,6 +423,12 @@ namespace Galtarix.OmniPage.Server.ClientBase
         private string JobApiUrl
         {
             get { return string.Format("{0}{1}", ServiceBaseUrl, JobApiPath); }
+        }
+
+        /// <summary>A text value as it goes into a query string: URL-encoded, null as empty.</summary>
+        private static string QueryValue(string value)
+        {
+            return Uri.EscapeDataString(value ?? string.Empty);
         }
 
         public static string GetAppSettingString(string key)
