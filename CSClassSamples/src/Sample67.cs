@@ -61,7 +61,7 @@ namespace CSClassSamples
                     form.InfoMsg("set DTXT output format" + "\n");
                     // This is the output format that the Convert2DTXT calls below use. It must be
                     // set before those calls.
-                    settings.DTXTOutputformat = DTXTOUTPUTFORMATS.PDF_IMAGEONLY;
+                    settings.DTXTOutputformat = DTXTOUTPUTFORMATS.DTXT_IOTPDF;
 
                     /* SET FLAG TO LOAD JPEG STREAM FROM SUPPORTED FILES */
                     settings["Kernel.Imf.DataStream.TryToLoad"].BoolValue = true;

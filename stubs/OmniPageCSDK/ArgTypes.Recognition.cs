@@ -35,7 +35,7 @@ namespace Galtarix.OmniPageCSDK.ArgTypes
         DTXT_TXTS = 0, TIF_ANSI = 0, DTXT_OUTPUT_FORMAT_TEXT = 0, DTXTOUTPUTFORMATS_TEXTONLY = 0, DTXTOF_TEXT = 0,
         DTXT_NORMAL = 0, FMT_PLAIN = 0,
         DTXT_TXTCSV = 1, DTXT_TXTF = 2, DTXT_PDFIOT = 3, DTXT_XMLCOORD = 4, DTXT_BINARY = 5,
-        DTXT_IOTPDF = 6, PDF_IMAGEONLY = 6, PDF_NOMRC_SMALL = 6, DTXT_IOTPDF_MRC = 7, PDF_WITH_MRC = 7
+        DTXT_IOTPDF = 6, PDF_NOMRC_SMALL = 6, DTXT_IOTPDF_MRC = 7, PDF_WITH_MRC = 7
     }
 
     /// <summary>Character filters (Kernel.Chr.DefaultFilter): bits combined by OR.</summary>
